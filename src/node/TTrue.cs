@@ -24,5 +24,15 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
             // supply it.
             base.Text = "true";
         }    
+
+        public override object Clone()
+        {
+            return new TTrue { Line = Line, Pos = Pos };
+        }
+
+        public override void Apply(Switch sw)
+        {
+            ((Analysis) sw).CaseTTrue(this);
+        }
     }
 }

@@ -6,7 +6,6 @@ using Galaxy_Editor_2.Compiler.Generated.node;
 
 namespace Galaxy_Editor_2.Compiler.Generated.parser
 {
-	[Serializable]
 	public partial class Parser
 	{
 		/// <summary>

@@ -2,8 +2,6 @@ using System.Collections;
 
 using Galaxy_Editor_2.Compiler.Generated.lexer;
 using Galaxy_Editor_2.Compiler.Generated.node;
-using Galaxy_Editor_2.Compiler.Generated.node.Custom;
-using Galaxy_Editor_2.Compiler.Generated.node.Custom.Expressions;
 using Galaxy_Editor_2.Compiler.Generated.analysis;
 
 namespace Galaxy_Editor_2.Compiler.Generated.parser

@@ -1,4 +1,3 @@
-using Microsoft.Build.Framework;
 
 namespace Galaxy_Editor_2.Dialog_Creator.Enums
 {

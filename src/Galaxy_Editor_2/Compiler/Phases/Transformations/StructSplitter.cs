@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Galaxy_Editor_2.Compiler.Generated.analysis;
 using Galaxy_Editor_2.Compiler.Generated.node;
-using Solution1.Compiler.Phases.Checking;
 using Microsoft.Xna.Framework;
 
 namespace Galaxy_Editor_2.Compiler.Phases.Transformations

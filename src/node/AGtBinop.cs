@@ -1,0 +1,80 @@
+using System;
+using System.Collections;
+using Galaxy_Editor_2.Compiler.Generated.analysis;
+
+namespace Galaxy_Editor_2.Compiler.Generated.node
+{
+    [Serializable]
+    public sealed class AGtBinop : PBinop
+    {
+        private TGt _token_;
+
+        public AGtBinop()
+        {
+        }
+
+        public AGtBinop(TGt _token_)
+        {
+            SetToken(_token_);
+        }
+
+        public override object Clone()
+        {
+            return new AGtBinop((TGt) CloneNode(this._token_));
+        }
+
+        public override void Apply(Switch sw)
+        {
+            ((Analysis) sw).CaseAGtBinop(this);
+        }
+
+        public TGt GetToken()
+        {
+            return this._token_;
+        }
+
+        public void SetToken(TGt node)
+        {
+            if(this._token_ != null)
+            {
+                this._token_.Parent(null);
+            }
+
+            if(node != null)
+            {
+                if(node.Parent() != null)
+                {
+                    node.Parent().RemoveChild(node);
+                }
+
+                node.Parent(this);
+            }
+
+            this._token_ = node;
+        }
+
+        public override string ToString()
+        {
+            return ""
+                + ToString(this._token_);
+        }
+
+        internal override void RemoveChild(Node child)
+        {
+            if(this._token_ == child)
+            {
+                this._token_ = null;
+                return;
+            }
+        }
+
+        internal override void ReplaceChild(Node oldChild, Node newChild)
+        {
+            if(this._token_ == oldChild)
+            {
+                SetToken((TGt) newChild);
+                return;
+            }
+        }
+    }
+}

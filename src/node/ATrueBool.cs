@@ -1,0 +1,37 @@
+using System;
+using System.Collections;
+using Galaxy_Editor_2.Compiler.Generated.analysis;
+
+namespace Galaxy_Editor_2.Compiler.Generated.node
+{
+    [Serializable]
+    public sealed class ATrueBool : PBool
+    {
+        public ATrueBool()
+        {
+        }
+
+        public override object Clone()
+        {
+            return new ATrueBool();
+        }
+
+        public override void Apply(Switch sw)
+        {
+            ((Analysis) sw).CaseATrueBool(this);
+        }
+
+        public override string ToString()
+        {
+            return "";
+        }
+
+        internal override void RemoveChild(Node child)
+        {
+        }
+
+        internal override void ReplaceChild(Node oldChild, Node newChild)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Galaxy_Editor_2.Compiler.Generated.node
+{
+    [Serializable]
+    public abstract class PDotType : Node
+    {
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections;
+using Galaxy_Editor_2.Compiler.Generated.analysis;
+
+namespace Galaxy_Editor_2.Compiler.Generated.node
+{
+    [Serializable]
+    public sealed class TPrivate : Token
+    {
+        public TPrivate(string text)
+        {
+            Text = text;
+        }
+
+        public TPrivate(string text, int line, int pos)
+        {
+            Text = text;
+            Line = line;
+            Pos = pos;
+        }
+
+        public override object Clone()
+        {
+            return new TPrivate(Text, Line, Pos);
+        }
+
+        public override void Apply(Switch sw)
+        {
+            ((Analysis) sw).CaseTPrivate(this);
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections;
+using Galaxy_Editor_2.Compiler.Generated.analysis;
+
+namespace Galaxy_Editor_2.Compiler.Generated.node
+{
+    [Serializable]
+    public sealed class TUnknown : Token
+    {
+        public TUnknown(string text)
+        {
+            Text = text;
+        }
+
+        public TUnknown(string text, int line, int pos)
+        {
+            Text = text;
+            Line = line;
+            Pos = pos;
+        }
+
+        public override object Clone()
+        {
+            return new TUnknown(Text, Line, Pos);
+        }
+
+        public override void Apply(Switch sw)
+        {
+            ((Analysis) sw).CaseTUnknown(this);
+        }
+    }
+}
