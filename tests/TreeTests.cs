@@ -86,10 +86,10 @@ namespace Galaxy_Editor_2.Tests
             Assert.Same(block, stm.Parent());
             AABlock other = new AABlock(new ArrayList(), new TRBrace("}"));
             other.GetStatements().Add(stm);
-            Assert.Equal(0, block.GetStatements().Count);
+            Assert.Empty(block.GetStatements());
             Assert.Same(other, stm.Parent());
             stm.ReplaceBy(null);
-            Assert.Equal(0, other.GetStatements().Count);
+            Assert.Empty(other.GetStatements());
             Assert.Null(stm.Parent());
         }
     }
