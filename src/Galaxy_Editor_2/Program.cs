@@ -5,6 +5,7 @@ using Galaxy_Editor_2.Compiler;
 using Galaxy_Editor_2.Compiler.Generated.lexer;
 using Galaxy_Editor_2.Compiler.Generated.node;
 using Galaxy_Editor_2.Compiler.Generated.parser;
+using Galaxy_Editor_2.Compiler.Phases.Checking;
 using Galaxy_Editor_2.Compiler.Phases.Transformations;
 
 namespace Galaxy_Editor_2
@@ -14,7 +15,7 @@ namespace Galaxy_Editor_2
     /// </summary>
     static class Program
     {
-        static int Main(string[] args)
+        internal static int Main(string[] args)
         {
             if (args.Length == 0)
             {
@@ -41,6 +42,7 @@ namespace Galaxy_Editor_2
                 }
             }
             SharedData data = new SharedData();
+            program.Apply(new StructLinker(data));
             program.Apply(new StructSplitter(data));
             Console.WriteLine(program.ToString());
             return 0;

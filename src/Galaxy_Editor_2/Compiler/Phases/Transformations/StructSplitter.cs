@@ -63,7 +63,7 @@ namespace Galaxy_Editor_2.Compiler.Phases.Transformations
                     structLvalue.ReplaceBy(newLocalLvalue);
                 }
 
-                foreach (AALocalDecl local in (from k in localMap select k.Value))
+                foreach (AALocalDecl local in localMap.Values.Distinct())
                 {
                     // New locals may themselves be struct-typed, so they are split recursively.
                     local.Apply(this);
