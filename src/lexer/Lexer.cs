@@ -326,22 +326,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.lexer
 
         static Lexer()
         {
-            System.Reflection.Assembly assembly = typeof(Lexer).Assembly;
-            string resource = null;
-            foreach (string name in assembly.GetManifestResourceNames())
-            {
-                if (name.EndsWith("lexer.dat", StringComparison.OrdinalIgnoreCase))
-                {
-                    resource = name;
-                    break;
-                }
-            }
-            if (resource == null)
-            {
-                throw new InvalidOperationException("The embedded resource \"lexer.dat\" is missing.");
-            }
-            using (Stream stream = assembly.GetManifestResourceStream(resource))
-            using (BinaryReader s = new BinaryReader(new BufferedStream(stream)))
+            using (BinaryReader s = OpenTable("lexer.dat"))
             {
                 // gotoTable[state][dfaState][k] = { low char, high char, next dfa state }
                 int length = ReadInt(s);
@@ -380,13 +365,29 @@ namespace Galaxy_Editor_2.Compiler.Generated.lexer
             }
         }
 
+        /// <summary>
+        /// Opens the embedded table (lexer.dat or parser.dat) that SableCC wrote for the grammar.
+        /// </summary>
+        internal static BinaryReader OpenTable(string table)
+        {
+            System.Reflection.Assembly assembly = typeof(Lexer).Assembly;
+            foreach (string name in assembly.GetManifestResourceNames())
+            {
+                if (name.EndsWith(table, StringComparison.OrdinalIgnoreCase))
+                {
+                    return new BinaryReader(new BufferedStream(assembly.GetManifestResourceStream(name)));
+                }
+            }
+            throw new InvalidOperationException("The embedded resource \"" + table + "\" is missing.");
+        }
+
         /// <summary>Reads a big-endian 32-bit integer, as java.io.DataOutputStream writes it.</summary>
-        private static int ReadInt(BinaryReader s)
+        internal static int ReadInt(BinaryReader s)
         {
             byte[] b = s.ReadBytes(4);
             if (b.Length != 4)
             {
-                throw new EndOfStreamException("lexer.dat is truncated.");
+                throw new EndOfStreamException("A parser table is truncated.");
             }
             return (b[0] << 24) | (b[1] << 16) | (b[2] << 8) | b[3];
         }

@@ -17,61 +17,46 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         static Parser()
         {
-            System.Reflection.Assembly assembly = typeof(Parser).Assembly;
-            string resource = null;
-            foreach (string name in assembly.GetManifestResourceNames())
+            using (BinaryReader s = Lexer.OpenTable("parser.dat"))
             {
-                if (name.EndsWith("parser.dat", StringComparison.OrdinalIgnoreCase))
-                {
-                    resource = name;
-                    break;
-                }
-            }
-            if (resource == null)
-            {
-                throw new InvalidOperationException("The embedded resource \"parser.dat\" is missing.");
-            }
-            using (Stream stream = assembly.GetManifestResourceStream(resource))
-            using (BinaryReader s = new BinaryReader(new BufferedStream(stream)))
-            {
-                int length = ReadInt(s);
+                int length = Lexer.ReadInt(s);
                 actionTable = new int[length][][];
                 for (int i = 0; i < actionTable.Length; i++)
                 {
-                    length = ReadInt(s);
+                    length = Lexer.ReadInt(s);
                     actionTable[i] = new int[length][];
                     for (int j = 0; j < actionTable[i].Length; j++)
                     {
                         actionTable[i][j] = new int[3];
                         for (int k = 0; k < 3; k++)
                         {
-                            actionTable[i][j][k] = ReadInt(s);
+                            actionTable[i][j][k] = Lexer.ReadInt(s);
                         }
                     }
                 }
 
-                length = ReadInt(s);
+                length = Lexer.ReadInt(s);
                 gotoTable = new int[length][][];
                 for (int i = 0; i < gotoTable.Length; i++)
                 {
-                    length = ReadInt(s);
+                    length = Lexer.ReadInt(s);
                     gotoTable[i] = new int[length][];
                     for (int j = 0; j < gotoTable[i].Length; j++)
                     {
                         gotoTable[i][j] = new int[2];
                         for (int k = 0; k < 2; k++)
                         {
-                            gotoTable[i][j][k] = ReadInt(s);
+                            gotoTable[i][j][k] = Lexer.ReadInt(s);
                         }
                     }
                 }
 
                 // Each message is a length followed by that many UTF-16 chars (Java's writeChars).
-                length = ReadInt(s);
+                length = Lexer.ReadInt(s);
                 errorMessages = new string[length];
                 for (int i = 0; i < errorMessages.Length; i++)
                 {
-                    length = ReadInt(s);
+                    length = Lexer.ReadInt(s);
                     char[] buffer = new char[length];
                     for (int j = 0; j < length; j++)
                     {
@@ -85,24 +70,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
                     errorMessages[i] = new string(buffer);
                 }
 
-                length = ReadInt(s);
+                length = Lexer.ReadInt(s);
                 errors = new int[length];
                 for (int i = 0; i < errors.Length; i++)
                 {
-                    errors[i] = ReadInt(s);
+                    errors[i] = Lexer.ReadInt(s);
                 }
             }
-        }
-
-        /// <summary>Reads a big-endian 32-bit integer, as java.io.DataOutputStream writes it.</summary>
-        private static int ReadInt(BinaryReader s)
-        {
-            byte[] b = s.ReadBytes(4);
-            if (b.Length != 4)
-            {
-                throw new EndOfStreamException("parser.dat is truncated.");
-            }
-            return (b[0] << 24) | (b[1] << 16) | (b[2] << 8) | b[3];
         }
 
         /// <summary>
