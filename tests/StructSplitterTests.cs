@@ -29,8 +29,9 @@ namespace Galaxy_Editor_2.Tests
         [Fact]
         public void StructLocalsAreSplitPerFieldRecursivelyButParametersAndGlobalsAreNot()
         {
+            // A method among a struct's members is no field and gets no local.
             string output = Compile(
-                "struct Inner { int a; int b; };\n" +
+                "struct Inner { int a; int b; void Reset() { } };\n" +
                 "struct Point { int x; Inner s; };\n" +
                 "Point g;\n" +
                 "void f(Point q) {\n" +

@@ -26,7 +26,7 @@ namespace Galaxy_Editor_2.Compiler.Phases.Transformations
                 Dictionary<AALocalDecl, AALocalDecl> localMap = new Dictionary<AALocalDecl, AALocalDecl>();
                 PStm stm = (PStm) node.Parent();
                 AABlock block = (AABlock) stm.Parent();
-                foreach (AALocalDecl origLocalDecl in structDecl.GetLocals())
+                foreach (AALocalDecl origLocalDecl in structDecl.GetLocals().OfType<AALocalDecl>())
                 {
                     AALocalDecl newLocalDecl = new AALocalDecl(new APublicVisibilityModifier(), null, null, null, null, Util.MakeClone(origLocalDecl.GetType(), data), new TIdentifier(node.GetName().Text + "_" + origLocalDecl.GetName().Text), null);
                     // Inserting before the declaring statement keeps each new local in scope
