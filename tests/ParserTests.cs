@@ -128,6 +128,10 @@ namespace Galaxy_Editor_2.Tests
             Assert.Equal("d", field.GetName().Text);
             Assert.IsType<APreIncIncDecOp>(((AIncDecExp) ((AExpStm) body[3]).GetExp()).GetIncDecOp());
             Assert.IsType<APostDecIncDecOp>(((AIncDecExp) ((AExpStm) body[4]).GetExp()).GetIncDecOp());
+            // A for loop's update statement starts with the semicolon before it.
+            AForStm loop = (AForStm) Body("for (x = 0; x < 3; x++) { }")[0];
+            Assert.Equal("; x ++ ", loop.GetUpdate().ToString());
+            Assert.IsType<APostIncIncDecOp>(((AIncDecExp) ((AExpStm) loop.GetUpdate()).GetExp()).GetIncDecOp());
         }
     }
 }

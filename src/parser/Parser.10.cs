@@ -122,6 +122,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			ArrayList nodeList = new ArrayList();
 			ArrayList nodeList1 = Pop();
 			ArrayList nodeList2 = Pop();
+			// A for loop's update: the semicolon (2nd pop) comes before the expression (1st pop).
 			TSemicolon node1 = (TSemicolon) nodeList2[0];
 			PExp node2 = (PExp) nodeList1[0];
 			AExpStm node = new AExpStm(node1, node2);
