@@ -29,7 +29,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override object Clone()
     {
       // All three children are deep-copied, so the copy shares no nodes with this tree.
-      return (object) new ACastExp((TLParen) this.CloneNode((INode) this._token_), (PType) this.CloneNode((INode) this._type_), (PExp) this.CloneNode((INode) this._exp_));
+      return new ACastExp((TLParen) this.CloneNode(this._token_), (PType) this.CloneNode(this._type_), (PExp) this.CloneNode(this._exp_));
     }
 
     public override void Apply(Switch sw)
@@ -45,12 +45,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetToken(TLParen node)
     {
       if (this._token_ != null)
-        this._token_.Parent((Node) null);
+        this._token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._token_ = node;
     }
@@ -67,12 +67,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetType(PType node)
     {
       if (this._type_ != null)
-        this._type_.Parent((Node) null);
+        this._type_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._type_ = node;
     }
@@ -85,19 +85,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetExp(PExp node)
     {
       if (this._exp_ != null)
-        this._exp_.Parent((Node) null);
+        this._exp_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._exp_ = node;
     }
 
     public override string ToString()
     {
-      return this.ToString((Node) this._token_) + this.ToString((Node) this._type_) + this.ToString((Node) this._exp_);
+      return this.ToString(this._token_) + this.ToString(this._type_) + this.ToString(this._exp_);
     }
 
     /// <summary>
@@ -107,18 +107,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       if (this._token_ == child)
       {
-        this._token_ = (TLParen) null;
+        this._token_ = null;
       }
       else
       {
         if (this._type_ == child)
         {
-          this._type_ = (PType) null;
+          this._type_ = null;
           return;
         }
         if (this._exp_ != child)
           return;
-        this._exp_ = (PExp) null;
+        this._exp_ = null;
       }
     }
 

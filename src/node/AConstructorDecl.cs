@@ -22,19 +22,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // Both lists must exist before anything is added. Each has its own cast so items are checked
       // against the right node type.
-      this._formals_ = new TypedList((Cast) new AConstructorDecl.Formals_Cast(this));
-      this._base_args_ = new TypedList((Cast) new AConstructorDecl.BaseArgs_Cast(this));
+      this._formals_ = new TypedList(new AConstructorDecl.Formals_Cast(this));
+      this._base_args_ = new TypedList(new AConstructorDecl.BaseArgs_Cast(this));
     }
 
     public AConstructorDecl(PVisibilityModifier _visibility_modifier_, TIdentifier _name_, IList _formals_, IList _base_args_, PBlock _block_)
     {
       this.SetVisibilityModifier(_visibility_modifier_);
       this.SetName(_name_);
-      this._formals_ = new TypedList((Cast) new AConstructorDecl.Formals_Cast(this));
+      this._formals_ = new TypedList(new AConstructorDecl.Formals_Cast(this));
       this._formals_.Clear();
       // Adding moves each formal out of its previous parent into this declaration.
       this._formals_.AddAll(_formals_);
-      this._base_args_ = new TypedList((Cast) new AConstructorDecl.BaseArgs_Cast(this));
+      this._base_args_ = new TypedList(new AConstructorDecl.BaseArgs_Cast(this));
       this._base_args_.Clear();
       this._base_args_.AddAll(_base_args_);
       this.SetBlock(_block_);
@@ -44,7 +44,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // Both lists are cloned item by item, so the copy owns separate parameter and argument
       // nodes.
-      return (object) new AConstructorDecl((PVisibilityModifier) this.CloneNode((Node) this._visibility_modifier_), (TIdentifier) this.CloneNode((Node) this._name_), this.CloneList((IList) this._formals_), this.CloneList((IList) this._base_args_), (PBlock) this.CloneNode((Node) this._block_));
+      return new AConstructorDecl((PVisibilityModifier) this.CloneNode(this._visibility_modifier_), (TIdentifier) this.CloneNode(this._name_), this.CloneList(this._formals_), this.CloneList(this._base_args_), (PBlock) this.CloneNode(this._block_));
     }
 
     public override void Apply(Switch sw)
@@ -60,12 +60,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetVisibilityModifier(PVisibilityModifier node)
     {
       if (this._visibility_modifier_ != null)
-        this._visibility_modifier_.Parent((Node) null);
+        this._visibility_modifier_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._visibility_modifier_ = node;
     }
@@ -78,19 +78,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetName(TIdentifier node)
     {
       if (this._name_ != null)
-        this._name_.Parent((Node) null);
+        this._name_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._name_ = node;
     }
 
     public IList GetFormals()
     {
-      return (IList) this._formals_;
+      return this._formals_;
     }
 
     /// <summary>
@@ -105,7 +105,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
     public IList GetBaseArgs()
     {
-      return (IList) this._base_args_;
+      return this._base_args_;
     }
 
     public void setBaseArgs(IList list)
@@ -122,48 +122,48 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetBlock(PBlock node)
     {
       if (this._block_ != null)
-        this._block_.Parent((Node) null);
+        this._block_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._block_ = node;
     }
 
     public override string ToString()
     {
-      return "" + this.ToString((Node) this._visibility_modifier_) + this.ToString((Node) this._name_) + this.ToString((IList) this._formals_) + this.ToString((IList) this._base_args_) + this.ToString((Node) this._block_);
+      return "" + this.ToString(this._visibility_modifier_) + this.ToString(this._name_) + this.ToString(this._formals_) + this.ToString(this._base_args_) + this.ToString(this._block_);
     }
 
     internal override void RemoveChild(Node child)
     {
       if (this._visibility_modifier_ == child)
-        this._visibility_modifier_ = (PVisibilityModifier) null;
+        this._visibility_modifier_ = null;
       else if (this._name_ == child)
       {
-        this._name_ = (TIdentifier) null;
+        this._name_ = null;
       }
       else
       {
         // The search order is formals, then base arguments, then the block, and only the first
         // place that holds the child is changed.
-        if (this._formals_.Contains((object) child))
+        if (this._formals_.Contains(child))
         {
-          this._formals_.Remove((object) child);
+          this._formals_.Remove(child);
         }
         else
         {
-          if (this._base_args_.Contains((object) child))
+          if (this._base_args_.Contains(child))
           {
-            this._base_args_.Remove((object) child);
+            this._base_args_.Remove(child);
           }
           else
           {
             if (this._block_ != child)
               return;
-            this._block_ = (PBlock) null;
+            this._block_ = null;
           }
         }
       }
@@ -192,12 +192,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
             {
               if (newChild != null)
               {
-                this._formals_[index] = (object) newChild;
-                oldChild.Parent((Node) null);
+                this._formals_[index] = newChild;
+                oldChild.Parent(null);
                 return;
               }
               this._formals_.RemoveAt(index);
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
           }
@@ -208,12 +208,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
             {
               if (newChild != null)
               {
-                this._base_args_[index] = (object) newChild;
-                oldChild.Parent((Node) null);
+                this._base_args_[index] = newChild;
+                oldChild.Parent(null);
                 return;
               }
               this._base_args_.RemoveAt(index);
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
           }
@@ -238,19 +238,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       {
         // The cast to PLocalDecl throws InvalidCastException for any other node type, so the
         // formals list holds only local declarations.
-        Node node = (Node) (PLocalDecl) o;
+        Node node = (PLocalDecl) o;
         if (node.Parent() != null && node.Parent() != this.obj)
           node.Parent().RemoveChild(node);
         if (node.Parent() == null || node.Parent() != this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
-        Node node = (Node) (PLocalDecl) o;
-        node.Parent((Node) null);
-        return (object) node;
+        Node node = (PLocalDecl) o;
+        node.Parent(null);
+        return node;
       }
     }
 
@@ -268,19 +268,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       {
         // Base arguments must be PExp. The parent check avoids removing a node from this
         // declaration when it is already owned here.
-        Node node = (Node) (PExp) o;
+        Node node = (PExp) o;
         if (node.Parent() != null && node.Parent() != this.obj)
           node.Parent().RemoveChild(node);
         if (node.Parent() == null || node.Parent() != this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
-        Node node = (Node) (PExp) o;
-        node.Parent((Node) null);
-        return (object) node;
+        Node node = (PExp) o;
+        node.Parent(null);
+        return node;
       }
     }
   }

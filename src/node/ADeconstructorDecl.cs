@@ -21,14 +21,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // The formals list is created before any item can be added, so every item gets this node as
       // its parent.
-      this._formals_ = new TypedList((Cast) new ADeconstructorDecl.Formals_Cast(this));
+      this._formals_ = new TypedList(new ADeconstructorDecl.Formals_Cast(this));
     }
 
     public ADeconstructorDecl(PVisibilityModifier _visibility_modifier_, TIdentifier _name_, IList _formals_, PBlock _block_)
     {
       this.SetVisibilityModifier(_visibility_modifier_);
       this.SetName(_name_);
-      this._formals_ = new TypedList((Cast) new ADeconstructorDecl.Formals_Cast(this));
+      this._formals_ = new TypedList(new ADeconstructorDecl.Formals_Cast(this));
       this._formals_.Clear();
       // The given items are moved in, leaving their old parents.
       this._formals_.AddAll(_formals_);
@@ -38,7 +38,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override object Clone()
     {
       // A deep copy, so the clone's formals are new nodes.
-      return (object) new ADeconstructorDecl((PVisibilityModifier) this.CloneNode((Node) this._visibility_modifier_), (TIdentifier) this.CloneNode((Node) this._name_), this.CloneList((IList) this._formals_), (PBlock) this.CloneNode((Node) this._block_));
+      return new ADeconstructorDecl((PVisibilityModifier) this.CloneNode(this._visibility_modifier_), (TIdentifier) this.CloneNode(this._name_), this.CloneList(this._formals_), (PBlock) this.CloneNode(this._block_));
     }
 
     public override void Apply(Switch sw)
@@ -54,12 +54,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetVisibilityModifier(PVisibilityModifier node)
     {
       if (this._visibility_modifier_ != null)
-        this._visibility_modifier_.Parent((Node) null);
+        this._visibility_modifier_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._visibility_modifier_ = node;
     }
@@ -75,19 +75,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetName(TIdentifier node)
     {
       if (this._name_ != null)
-        this._name_.Parent((Node) null);
+        this._name_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._name_ = node;
     }
 
     public IList GetFormals()
     {
-      return (IList) this._formals_;
+      return this._formals_;
     }
 
     public void setFormals(IList list)
@@ -104,42 +104,42 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetBlock(PBlock node)
     {
       if (this._block_ != null)
-        this._block_.Parent((Node) null);
+        this._block_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._block_ = node;
     }
 
     public override string ToString()
     {
-      return "" + this.ToString((Node) this._visibility_modifier_) + this.ToString((Node) this._name_) + this.ToString((IList) this._formals_) + this.ToString((Node) this._block_);
+      return "" + this.ToString(this._visibility_modifier_) + this.ToString(this._name_) + this.ToString(this._formals_) + this.ToString(this._block_);
     }
 
     internal override void RemoveChild(Node child)
     {
       if (this._visibility_modifier_ == child)
-        this._visibility_modifier_ = (PVisibilityModifier) null;
+        this._visibility_modifier_ = null;
       else if (this._name_ == child)
       {
-        this._name_ = (TIdentifier) null;
+        this._name_ = null;
       }
       else
       {
         // Only this node's own list and slots are changed, and the removed child keeps its parent
         // link until the caller resets it.
-        if (this._formals_.Contains((object) child))
+        if (this._formals_.Contains(child))
         {
-          this._formals_.Remove((object) child);
+          this._formals_.Remove(child);
         }
         else
         {
           if (this._block_ != child)
             return;
-          this._block_ = (PBlock) null;
+          this._block_ = null;
         }
       }
     }
@@ -167,12 +167,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
             {
               if (newChild != null)
               {
-                this._formals_[index] = (object) newChild;
-                oldChild.Parent((Node) null);
+                this._formals_[index] = newChild;
+                oldChild.Parent(null);
                 return;
               }
               this._formals_.RemoveAt(index);
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
           }
@@ -197,19 +197,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       {
         // Items other than PLocalDecl throw on this cast. The parent check keeps an already owned
         // node from being removed from this list.
-        Node node = (Node) (PLocalDecl) o;
+        Node node = (PLocalDecl) o;
         if (node.Parent() != null && node.Parent() != this.obj)
           node.Parent().RemoveChild(node);
         if (node.Parent() == null || node.Parent() != this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
-        Node node = (Node) (PLocalDecl) o;
-        node.Parent((Node) null);
-        return (object) node;
+        Node node = (PLocalDecl) o;
+        node.Parent(null);
+        return node;
       }
     }
   }

@@ -51,7 +51,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 				(TStatic) CloneNode(this._static_),
 				(TEnum) CloneNode(this._token_),
 				(TIdentifier) CloneNode(this._name_),
-				(System.Collections.IList) CloneList(this._values_),
+                 CloneList(this._values_),
 				(TRBrace) CloneNode(this._end_token_));
 		}
 
@@ -309,14 +309,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 			{
 				var node = (PEnumLocal) o;
 
-                if (((Node)node).Parent() != null && !(((Node)node).Parent() == obj))
+                if (node.Parent() != null && !(node.Parent() == obj))
 				{
-                    ((Node)node).Parent().RemoveChild(node);
+                    node.Parent().RemoveChild(node);
 				}
 
-                if (((Node)node).Parent() == null || !(((Node)node).Parent() == obj))
+                if (node.Parent() == null || !(node.Parent() == obj))
 				{
-                    ((Node)node).Parent((Node)obj);
+                    node.Parent(obj);
 				}
 
 				return node;
@@ -325,7 +325,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 			public object UnCast(object o)
 			{
 				var node = (PEnumLocal) o;
-                ((Node)node).Parent(null);
+                node.Parent(null);
 				return node;
 			}
 		}

@@ -24,13 +24,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // The list must exist before any setter or AddAll runs, so both constructors create it
       // first.
-      this._initializer_param_ = new TypedList((Cast) new AInitializerDecl.InitializerParam_Cast(this));
+      this._initializer_param_ = new TypedList(new AInitializerDecl.InitializerParam_Cast(this));
     }
 
     public AInitializerDecl(TInitializer _token_, IList _initializer_param_, PBlock _body_)
     {
       this.SetToken(_token_);
-      this._initializer_param_ = new TypedList((Cast) new AInitializerDecl.InitializerParam_Cast(this));
+      this._initializer_param_ = new TypedList(new AInitializerDecl.InitializerParam_Cast(this));
       this._initializer_param_.Clear();
       // Items are re-parented as they are added, so they are taken out of whatever tree held them
       // before.
@@ -42,7 +42,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // A deep copy: the token, each parameter and the body are cloned, so the copy shares no
       // nodes with this one.
-      return (object) new AInitializerDecl((TInitializer) this.CloneNode((Node) this._token_), this.CloneList((IList) this._initializer_param_), (PBlock) this.CloneNode((Node) this._body_));
+      return new AInitializerDecl((TInitializer) this.CloneNode(this._token_), this.CloneList(this._initializer_param_), (PBlock) this.CloneNode(this._body_));
     }
 
     public override void Apply(Switch sw)
@@ -62,19 +62,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetToken(TInitializer node)
     {
       if (this._token_ != null)
-        this._token_.Parent((Node) null);
+        this._token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._token_ = node;
     }
 
     public IList GetInitializerParam()
     {
-      return (IList) this._initializer_param_;
+      return this._initializer_param_;
     }
 
     /// <summary>
@@ -95,19 +95,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetBody(PBlock node)
     {
       if (this._body_ != null)
-        this._body_.Parent((Node) null);
+        this._body_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._body_ = node;
     }
 
     public override string ToString()
     {
-      return "" + this.ToString((Node) this._token_) + this.ToString((IList) this._initializer_param_) + this.ToString((Node) this._body_);
+      return "" + this.ToString(this._token_) + this.ToString(this._initializer_param_) + this.ToString(this._body_);
     }
 
     /// <summary>
@@ -118,19 +118,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       if (this._token_ == child)
       {
-        this._token_ = (TInitializer) null;
+        this._token_ = null;
       }
       else
       {
-        if (this._initializer_param_.Contains((object) child))
+        if (this._initializer_param_.Contains(child))
         {
-          this._initializer_param_.Remove((object) child);
+          this._initializer_param_.Remove(child);
         }
         else
         {
           if (this._body_ != child)
             return;
-          this._body_ = (PBlock) null;
+          this._body_ = null;
         }
       }
     }
@@ -152,12 +152,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
           {
             if (newChild != null)
             {
-              this._initializer_param_[index] = (object) newChild;
-              oldChild.Parent((Node) null);
+              this._initializer_param_[index] = newChild;
+              oldChild.Parent(null);
               return;
             }
             this._initializer_param_.RemoveAt(index);
-            oldChild.Parent((Node) null);
+            oldChild.Parent(null);
             return;
           }
         }
@@ -180,21 +180,21 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
       public object Cast(object o)
       {
-        Node node = (Node) (PInitializerParam) o;
+        Node node = (PInitializerParam) o;
         // The parent check skips removal when the node already belongs to this declaration.
         // Without it, re-adding an owned node would first pull it out of this same list.
         if (node.Parent() != null && node.Parent() != this.obj)
           node.Parent().RemoveChild(node);
         if (node.Parent() == null || node.Parent() != this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
-        Node node = (Node) (PInitializerParam) o;
-        node.Parent((Node) null);
-        return (object) node;
+        Node node = (PInitializerParam) o;
+        node.Parent(null);
+        return node;
       }
     }
   }

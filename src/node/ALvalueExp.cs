@@ -22,7 +22,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
     public override object Clone()
     {
-      return (object) new ALvalueExp((PLvalue) this.CloneNode((INode) this._lvalue_));
+      return new ALvalueExp((PLvalue) this.CloneNode(this._lvalue_));
     }
 
     public override void Apply(Switch sw)
@@ -41,12 +41,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetLvalue(PLvalue node)
     {
       if (this._lvalue_ != null)
-        this._lvalue_.Parent((Node) null);
+        this._lvalue_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._lvalue_ = node;
     }
@@ -54,14 +54,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override string ToString()
     {
       // When the child is null, the result is an empty string rather than null.
-      return this.ToString((Node) this._lvalue_) ?? "";
+      return this.ToString(this._lvalue_) ?? "";
     }
 
     internal override void RemoveChild(Node child)
     {
       if (this._lvalue_ != child)
         return;
-      this._lvalue_ = (PLvalue) null;
+      this._lvalue_ = null;
     }
 
     /// <summary>

@@ -20,14 +20,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public ANamespaceDecl()
     {
       // Each nested declaration added through this list takes this namespace as its parent.
-      this._decl_ = new TypedList((Cast) new ANamespaceDecl.Decl_Cast(this));
+      this._decl_ = new TypedList(new ANamespaceDecl.Decl_Cast(this));
     }
 
     public ANamespaceDecl(TNamespace _token_, TIdentifier _name_, IList _decl_, TRBrace _end_token_)
     {
       this.SetToken(_token_);
       this.SetName(_name_);
-      this._decl_ = new TypedList((Cast) new ANamespaceDecl.Decl_Cast(this));
+      this._decl_ = new TypedList(new ANamespaceDecl.Decl_Cast(this));
       this._decl_.Clear();
       // The declarations are moved out of their previous parent, such as a file-level list, into
       // this namespace.
@@ -39,7 +39,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // Every nested declaration is cloned recursively, so copying a namespace copies its whole
       // subtree.
-      return (object) new ANamespaceDecl((TNamespace) this.CloneNode((Node) this._token_), (TIdentifier) this.CloneNode((Node) this._name_), this.CloneList((IList) this._decl_), (TRBrace) this.CloneNode((Node) this._end_token_));
+      return new ANamespaceDecl((TNamespace) this.CloneNode(this._token_), (TIdentifier) this.CloneNode(this._name_), this.CloneList(this._decl_), (TRBrace) this.CloneNode(this._end_token_));
     }
 
     public override void Apply(Switch sw)
@@ -55,12 +55,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetToken(TNamespace node)
     {
       if (this._token_ != null)
-        this._token_.Parent((Node) null);
+        this._token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._token_ = node;
     }
@@ -73,19 +73,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetName(TIdentifier node)
     {
       if (this._name_ != null)
-        this._name_.Parent((Node) null);
+        this._name_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._name_ = node;
     }
 
     public IList GetDecl()
     {
-      return (IList) this._decl_;
+      return this._decl_;
     }
 
     /// <summary>
@@ -105,42 +105,42 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetEndToken(TRBrace node)
     {
       if (this._end_token_ != null)
-        this._end_token_.Parent((Node) null);
+        this._end_token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._end_token_ = node;
     }
 
     public override string ToString()
     {
-      return "" + this.ToString((Node) this._token_) + this.ToString((Node) this._name_) + this.ToString((IList) this._decl_) + this.ToString((Node) this._end_token_);
+      return "" + this.ToString(this._token_) + this.ToString(this._name_) + this.ToString(this._decl_) + this.ToString(this._end_token_);
     }
 
     internal override void RemoveChild(Node child)
     {
       if (this._token_ == child)
-        this._token_ = (TNamespace) null;
+        this._token_ = null;
       else if (this._name_ == child)
       {
-        this._name_ = (TIdentifier) null;
+        this._name_ = null;
       }
       else
       {
         // Nested declarations are searched only after the token and name, and the first match is
         // removed.
-        if (this._decl_.Contains((object) child))
+        if (this._decl_.Contains(child))
         {
-          this._decl_.Remove((object) child);
+          this._decl_.Remove(child);
         }
         else
         {
           if (this._end_token_ != child)
             return;
-          this._end_token_ = (TRBrace) null;
+          this._end_token_ = null;
         }
       }
     }
@@ -168,12 +168,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
             {
               if (newChild != null)
               {
-                this._decl_[index] = (object) newChild;
-                oldChild.Parent((Node) null);
+                this._decl_[index] = newChild;
+                oldChild.Parent(null);
                 return;
               }
               this._decl_.RemoveAt(index);
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
           }
@@ -198,19 +198,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       {
         // Only PDecl items are accepted. A declaration already in this namespace is not removed
         // again when it is re-added.
-        Node node = (Node) (PDecl) o;
+        Node node = (PDecl) o;
         if (node.Parent() != null && node.Parent() != this.obj)
           node.Parent().RemoveChild(node);
         if (node.Parent() == null || node.Parent() != this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
-        Node node = (Node) (PDecl) o;
-        node.Parent((Node) null);
-        return (object) node;
+        Node node = (PDecl) o;
+        node.Parent(null);
+        return node;
       }
     }
   }

@@ -20,7 +20,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // Args go through a cast adapter, so every PExp added is reparented to this node and every
       // one removed gets a null parent.
-      this._args_ = new TypedList((Cast) new ANonstaticInvokeExp._args__Cast(this));
+      this._args_ = new TypedList(new ANonstaticInvokeExp._args__Cast(this));
     }
 
     public ANonstaticInvokeExp(
@@ -34,7 +34,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       this.SetReceiver(_receiver_);
       this.SetDotType(_dot_type_);
       this.SetName(_name_);
-      this._args_ = new TypedList((Cast) new ANonstaticInvokeExp._args__Cast(this));
+      this._args_ = new TypedList(new ANonstaticInvokeExp._args__Cast(this));
       this._args_.Clear();
       // Clear on a new list does nothing here; AddAll runs each argument through _args__Cast.Cast,
       // which reparents it.
@@ -44,7 +44,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override object Clone()
     {
       // Deep copy: every child and argument is cloned, so the copy shares no nodes with this tree.
-      return (object) new ANonstaticInvokeExp((PExp) this.CloneNode((INode) this._receiver_), (PDotType) this.CloneNode((INode) this._dot_type_), (TIdentifier) this.CloneNode((INode) this._name_), this.CloneList((IList) this._args_));
+      return new ANonstaticInvokeExp((PExp) this.CloneNode(this._receiver_), (PDotType) this.CloneNode(this._dot_type_), (TIdentifier) this.CloneNode(this._name_), this.CloneList(this._args_));
     }
 
     public override void Apply(Switch sw)
@@ -62,13 +62,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       // The old child is unlinked first, so it does not keep pointing at a parent that no longer
       // holds it.
       if (this._receiver_ != null)
-        this._receiver_.Parent((Node) null);
+        this._receiver_.Parent(null);
       if (node != null)
       {
         // The node is taken from its previous parent, so it never appears in two places.
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._receiver_ = node;
     }
@@ -81,12 +81,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetDotType(PDotType node)
     {
       if (this._dot_type_ != null)
-        this._dot_type_.Parent((Node) null);
+        this._dot_type_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._dot_type_ = node;
     }
@@ -99,19 +99,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetName(TIdentifier node)
     {
       if (this._name_ != null)
-        this._name_.Parent((Node) null);
+        this._name_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._name_ = node;
     }
 
     public IList GetArgs()
     {
-      return (IList) this._args_;
+      return this._args_;
     }
 
     /// <summary>
@@ -126,7 +126,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
     public override string ToString()
     {
-      return this.ToString((Node) this._receiver_) + this.ToString((Node) this._dot_type_) + this.ToString((Node) this._name_) + this.ToString((IList) this._args_);
+      return this.ToString(this._receiver_) + this.ToString(this._dot_type_) + this.ToString(this._name_) + this.ToString(this._args_);
     }
 
     /// <summary>
@@ -137,18 +137,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       if (this._receiver_ == child)
       {
-        this._receiver_ = (PExp) null;
+        this._receiver_ = null;
       }
       else
       {
         if (this._dot_type_ == child)
         {
-          this._dot_type_ = (PDotType) null;
+          this._dot_type_ = null;
           return;
         }
         if (this._name_ == child)
         {
-          this._name_ = (TIdentifier) null;
+          this._name_ = null;
           return;
         }
         // A node that is not a child of this one is ignored.
@@ -189,11 +189,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
               // The indexer setter casts newChild, which reparents it to this node. The old node
               // is then unlinked by hand.
               this._args_[index] = newChild;
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
             this._args_.RemoveAt(index);
-            oldChild.Parent((Node) null);
+            oldChild.Parent(null);
             return;
           }
         }
@@ -215,11 +215,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
         PExp node = (PExp) o;
         // Parent() is compared with this node to skip a redundant detach when the node is already
         // in this list.
-        if (node.Parent() != null && node.Parent() != (Node) this.obj)
-          node.Parent().RemoveChild((Node) node);
-        if (node.Parent() != (Node) this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+        if (node.Parent() != null && node.Parent() != this.obj)
+          node.Parent().RemoveChild(node);
+        if (node.Parent() != this.obj)
+          node.Parent(this.obj);
+        return node;
       }
 
       /// <summary>
@@ -228,8 +228,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       public object UnCast(object o)
       {
         PExp node = (PExp) o;
-        node.Parent((Node) null);
-        return (object) node;
+        node.Parent(null);
+        return node;
       }
     }
   }

@@ -56,7 +56,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 				(PType) CloneNode(this._return_type_),
 				(TOperator) CloneNode(this._token_),
 				(PBinop) CloneNode(this._operator_),
-				(System.Collections.IList) CloneList(this._formals_),
+                 CloneList(this._formals_),
 				(PBlock) CloneNode(this._block_));
 		}
 
@@ -352,14 +352,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 			{
 				var node = (PLocalDecl) o;
 
-                if (((Node)node).Parent() != null && !(((Node)node).Parent() == obj))
+                if (node.Parent() != null && !(node.Parent() == obj))
 				{
-                    ((Node)node).Parent().RemoveChild(node);
+                    node.Parent().RemoveChild(node);
 				}
 
-                if (((Node)node).Parent() == null || !(((Node)node).Parent() == obj))
+                if (node.Parent() == null || !(node.Parent() == obj))
 				{
-                    ((Node)node).Parent((Node)obj);
+                    node.Parent(obj);
 				}
 
 				return node;
@@ -368,7 +368,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 			public object UnCast(object o)
 			{
 				var node = (PLocalDecl) o;
-                ((Node)node).Parent(null);
+                node.Parent(null);
 				return node;
 			}
 		}

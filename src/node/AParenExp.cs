@@ -22,7 +22,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
     public override object Clone()
     {
-      return (object) new AParenExp((PExp) this.CloneNode((INode) this._exp_));
+      return new AParenExp((PExp) this.CloneNode(this._exp_));
     }
 
     public override void Apply(Switch sw)
@@ -41,12 +41,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetExp(PExp node)
     {
       if (this._exp_ != null)
-        this._exp_.Parent((Node) null);
+        this._exp_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._exp_ = node;
     }
@@ -54,14 +54,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override string ToString()
     {
       // A missing inner expression prints as an empty string.
-      return this.ToString((Node) this._exp_) ?? "";
+      return this.ToString(this._exp_) ?? "";
     }
 
     internal override void RemoveChild(Node child)
     {
       if (this._exp_ != child)
         return;
-      this._exp_ = (PExp) null;
+      this._exp_ = null;
     }
 
     /// <summary>

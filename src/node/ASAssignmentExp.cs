@@ -30,7 +30,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override object Clone()
     {
       // Clones the operator, target and value deeply. The copy is independent of this tree.
-      return (object) new ASAssignmentExp((PAssignop) this.CloneNode((INode) this._assignop_), (PLvalue) this.CloneNode((INode) this._lvalue_), (PExp) this.CloneNode((INode) this._exp_));
+      return new ASAssignmentExp((PAssignop) this.CloneNode(this._assignop_), (PLvalue) this.CloneNode(this._lvalue_), (PExp) this.CloneNode(this._exp_));
     }
 
     public override void Apply(Switch sw)
@@ -47,12 +47,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // The old operator is unparented before the replacement is attached.
       if (this._assignop_ != null)
-        this._assignop_.Parent((Node) null);
+        this._assignop_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._assignop_ = node;
     }
@@ -65,12 +65,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetLvalue(PLvalue node)
     {
       if (this._lvalue_ != null)
-        this._lvalue_.Parent((Node) null);
+        this._lvalue_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._lvalue_ = node;
     }
@@ -83,19 +83,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetExp(PExp node)
     {
       if (this._exp_ != null)
-        this._exp_.Parent((Node) null);
+        this._exp_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._exp_ = node;
     }
 
     public override string ToString()
     {
-      return this.ToString((Node) this._assignop_) + this.ToString((Node) this._lvalue_) + this.ToString((Node) this._exp_);
+      return this.ToString(this._assignop_) + this.ToString(this._lvalue_) + this.ToString(this._exp_);
     }
 
     /// <summary>
@@ -105,18 +105,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       if (this._assignop_ == child)
       {
-        this._assignop_ = (PAssignop) null;
+        this._assignop_ = null;
       }
       else
       {
         if (this._lvalue_ == child)
         {
-          this._lvalue_ = (PLvalue) null;
+          this._lvalue_ = null;
           return;
         }
         if (this._exp_ != child)
           return;
-        this._exp_ = (PExp) null;
+        this._exp_ = null;
       }
     }
 

@@ -23,10 +23,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // Each list gets its own cast, which casts elements to that list's element type: TStar,
       // PType, PShadyDynamicOps or PLocalDeclRight. A wrong type throws InvalidCastException.
-      this._pre_pointers_ = new TypedList((Cast) new AShadySAssignmentExp._pre_pointers__Cast(this));
-      this._generic_types_ = new TypedList((Cast) new AShadySAssignmentExp._generic_types__Cast(this));
-      this._post_pointers_ = new TypedList((Cast) new AShadySAssignmentExp._post_pointers__Cast(this));
-      this._local_decl_right_ = new TypedList((Cast) new AShadySAssignmentExp._local_decl_right__Cast(this));
+      this._pre_pointers_ = new TypedList(new AShadySAssignmentExp._pre_pointers__Cast(this));
+      this._generic_types_ = new TypedList(new AShadySAssignmentExp._generic_types__Cast(this));
+      this._post_pointers_ = new TypedList(new AShadySAssignmentExp._post_pointers__Cast(this));
+      this._local_decl_right_ = new TypedList(new AShadySAssignmentExp._local_decl_right__Cast(this));
     }
 
     public AShadySAssignmentExp(
@@ -41,18 +41,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       this.SetConst(_const_);
       // Lists are built in field order between the setters. AddAll reparents each element, taking
       // it out of its earlier parent.
-      this._pre_pointers_ = new TypedList((Cast) new AShadySAssignmentExp._pre_pointers__Cast(this));
+      this._pre_pointers_ = new TypedList(new AShadySAssignmentExp._pre_pointers__Cast(this));
       this._pre_pointers_.Clear();
       this._pre_pointers_.AddAll(_pre_pointers_);
       this.SetLvalue(_lvalue_);
       this.SetGenericToken(_generic_token_);
-      this._generic_types_ = new TypedList((Cast) new AShadySAssignmentExp._generic_types__Cast(this));
+      this._generic_types_ = new TypedList(new AShadySAssignmentExp._generic_types__Cast(this));
       this._generic_types_.Clear();
       this._generic_types_.AddAll(_generic_types_);
-      this._post_pointers_ = new TypedList((Cast) new AShadySAssignmentExp._post_pointers__Cast(this));
+      this._post_pointers_ = new TypedList(new AShadySAssignmentExp._post_pointers__Cast(this));
       this._post_pointers_.Clear();
       this._post_pointers_.AddAll(_post_pointers_);
-      this._local_decl_right_ = new TypedList((Cast) new AShadySAssignmentExp._local_decl_right__Cast(this));
+      this._local_decl_right_ = new TypedList(new AShadySAssignmentExp._local_decl_right__Cast(this));
       this._local_decl_right_.Clear();
       this._local_decl_right_.AddAll(_local_decl_right_);
     }
@@ -61,7 +61,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // Every single child and every list element is cloned. Null singles stay null, and empty
       // lists give empty lists.
-      return (object) new AShadySAssignmentExp((TConst) this.CloneNode((INode) this._const_), this.CloneList((IList) this._pre_pointers_), (PLvalue) this.CloneNode((INode) this._lvalue_), (TLt) this.CloneNode((INode) this._generic_token_), this.CloneList((IList) this._generic_types_), this.CloneList((IList) this._post_pointers_), this.CloneList((IList) this._local_decl_right_));
+      return new AShadySAssignmentExp((TConst) this.CloneNode(this._const_), this.CloneList(this._pre_pointers_), (PLvalue) this.CloneNode(this._lvalue_), (TLt) this.CloneNode(this._generic_token_), this.CloneList(this._generic_types_), this.CloneList(this._post_pointers_), this.CloneList(this._local_decl_right_));
     }
 
     public override void Apply(Switch sw)
@@ -77,19 +77,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetConst(TConst node)
     {
       if (this._const_ != null)
-        this._const_.Parent((Node) null);
+        this._const_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._const_ = node;
     }
 
     public IList GetPrePointers()
     {
-      return (IList) this._pre_pointers_;
+      return this._pre_pointers_;
     }
 
     /// <summary>
@@ -110,12 +110,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetLvalue(PLvalue node)
     {
       if (this._lvalue_ != null)
-        this._lvalue_.Parent((Node) null);
+        this._lvalue_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._lvalue_ = node;
     }
@@ -128,19 +128,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetGenericToken(TLt node)
     {
       if (this._generic_token_ != null)
-        this._generic_token_.Parent((Node) null);
+        this._generic_token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._generic_token_ = node;
     }
 
     public IList GetGenericTypes()
     {
-      return (IList) this._generic_types_;
+      return this._generic_types_;
     }
 
     public void setGenericTypes(IList list)
@@ -151,7 +151,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
     public IList GetPostPointers()
     {
-      return (IList) this._post_pointers_;
+      return this._post_pointers_;
     }
 
     public void setPostPointers(IList list)
@@ -162,7 +162,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
     public IList GetLocalDeclRight()
     {
-      return (IList) this._local_decl_right_;
+      return this._local_decl_right_;
     }
 
     public void setLocalDeclRight(IList list)
@@ -173,7 +173,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
     public override string ToString()
     {
-      return this.ToString((Node) this._const_) + this.ToString((IList) this._pre_pointers_) + this.ToString((Node) this._lvalue_) + this.ToString((Node) this._generic_token_) + this.ToString((IList) this._generic_types_) + this.ToString((IList) this._post_pointers_) + this.ToString((IList) this._local_decl_right_);
+      return this.ToString(this._const_) + this.ToString(this._pre_pointers_) + this.ToString(this._lvalue_) + this.ToString(this._generic_token_) + this.ToString(this._generic_types_) + this.ToString(this._post_pointers_) + this.ToString(this._local_decl_right_);
     }
 
     /// <summary>
@@ -184,7 +184,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       if (this._const_ == child)
       {
-        this._const_ = (TConst) null;
+        this._const_ = null;
       }
       else
       {
@@ -197,12 +197,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
         {
           if (this._lvalue_ == child)
           {
-            this._lvalue_ = (PLvalue) null;
+            this._lvalue_ = null;
             return;
           }
           if (this._generic_token_ == child)
           {
-            this._generic_token_ = (TLt) null;
+            this._generic_token_ = null;
             return;
           }
           if (this._generic_types_.Contains(child))
@@ -243,11 +243,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
               // The indexer set runs Cast on newChild, so it is detached from elsewhere and
               // reparented here.
               this._pre_pointers_[index] = newChild;
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
             this._pre_pointers_.RemoveAt(index);
-            oldChild.Parent((Node) null);
+            oldChild.Parent(null);
             return;
           }
         }
@@ -271,11 +271,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
               if (newChild != null)
               {
                 this._generic_types_[index] = newChild;
-                oldChild.Parent((Node) null);
+                oldChild.Parent(null);
                 return;
               }
               this._generic_types_.RemoveAt(index);
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
           }
@@ -286,11 +286,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
               if (newChild != null)
               {
                 this._post_pointers_[index] = newChild;
-                oldChild.Parent((Node) null);
+                oldChild.Parent(null);
                 return;
               }
               this._post_pointers_.RemoveAt(index);
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
           }
@@ -301,11 +301,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
               if (newChild != null)
               {
                 this._local_decl_right_[index] = newChild;
-                oldChild.Parent((Node) null);
+                oldChild.Parent(null);
                 return;
               }
               this._local_decl_right_.RemoveAt(index);
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
           }
@@ -330,11 +330,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       public object Cast(object o)
       {
         TStar node = (TStar) o;
-        if (node.Parent() != null && node.Parent() != (Node) this.obj)
-          node.Parent().RemoveChild((Node) node);
-        if (node.Parent() != (Node) this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+        if (node.Parent() != null && node.Parent() != this.obj)
+          node.Parent().RemoveChild(node);
+        if (node.Parent() != this.obj)
+          node.Parent(this.obj);
+        return node;
       }
 
       /// <summary>
@@ -343,8 +343,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       public object UnCast(object o)
       {
         TStar node = (TStar) o;
-        node.Parent((Node) null);
-        return (object) node;
+        node.Parent(null);
+        return node;
       }
     }
 
@@ -364,18 +364,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       public object Cast(object o)
       {
         PType node = (PType) o;
-        if (node.Parent() != null && node.Parent() != (Node) this.obj)
-          node.Parent().RemoveChild((Node) node);
-        if (node.Parent() != (Node) this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+        if (node.Parent() != null && node.Parent() != this.obj)
+          node.Parent().RemoveChild(node);
+        if (node.Parent() != this.obj)
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
         PType node = (PType) o;
-        node.Parent((Node) null);
-        return (object) node;
+        node.Parent(null);
+        return node;
       }
     }
 
@@ -395,18 +395,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       public object Cast(object o)
       {
         PShadyDynamicOps node = (PShadyDynamicOps) o;
-        if (node.Parent() != null && node.Parent() != (Node) this.obj)
-          node.Parent().RemoveChild((Node) node);
-        if (node.Parent() != (Node) this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+        if (node.Parent() != null && node.Parent() != this.obj)
+          node.Parent().RemoveChild(node);
+        if (node.Parent() != this.obj)
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
         PShadyDynamicOps node = (PShadyDynamicOps) o;
-        node.Parent((Node) null);
-        return (object) node;
+        node.Parent(null);
+        return node;
       }
     }
 
@@ -426,18 +426,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       public object Cast(object o)
       {
         PLocalDeclRight node = (PLocalDeclRight) o;
-        if (node.Parent() != null && node.Parent() != (Node) this.obj)
-          node.Parent().RemoveChild((Node) node);
-        if (node.Parent() != (Node) this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+        if (node.Parent() != null && node.Parent() != this.obj)
+          node.Parent().RemoveChild(node);
+        if (node.Parent() != this.obj)
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
         PLocalDeclRight node = (PLocalDeclRight) o;
-        node.Parent((Node) null);
-        return (object) node;
+        node.Parent(null);
+        return node;
       }
     }
   }

@@ -18,14 +18,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public ASyncInvokeExp()
     {
       // The args list reparents every PExp inserted and unparents every one removed.
-      this._args_ = new TypedList((Cast) new ASyncInvokeExp._args__Cast(this));
+      this._args_ = new TypedList(new ASyncInvokeExp._args__Cast(this));
     }
 
     public ASyncInvokeExp(TSyncInvoke _token_, PLvalue _name_, IList _args_)
     {
       this.SetToken(_token_);
       this.SetName(_name_);
-      this._args_ = new TypedList((Cast) new ASyncInvokeExp._args__Cast(this));
+      this._args_ = new TypedList(new ASyncInvokeExp._args__Cast(this));
       this._args_.Clear();
       // AddAll moves each argument out of its previous parent and into this node.
       this._args_.AddAll(_args_);
@@ -35,7 +35,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // Clone copies token, name and every argument deeply, so it shares no nodes with the
       // original.
-      return (object) new ASyncInvokeExp((TSyncInvoke) this.CloneNode((INode) this._token_), (PLvalue) this.CloneNode((INode) this._name_), this.CloneList((IList) this._args_));
+      return new ASyncInvokeExp((TSyncInvoke) this.CloneNode(this._token_), (PLvalue) this.CloneNode(this._name_), this.CloneList(this._args_));
     }
 
     public override void Apply(Switch sw)
@@ -52,12 +52,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       // The outgoing child is unlinked before the new one is taken from its old parent.
       if (this._token_ != null)
-        this._token_.Parent((Node) null);
+        this._token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._token_ = node;
     }
@@ -70,19 +70,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetName(PLvalue node)
     {
       if (this._name_ != null)
-        this._name_.Parent((Node) null);
+        this._name_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._name_ = node;
     }
 
     public IList GetArgs()
     {
-      return (IList) this._args_;
+      return this._args_;
     }
 
     /// <summary>
@@ -96,7 +96,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 
     public override string ToString()
     {
-      return this.ToString((Node) this._token_) + this.ToString((Node) this._name_) + this.ToString((IList) this._args_);
+      return this.ToString(this._token_) + this.ToString(this._name_) + this.ToString(this._args_);
     }
 
     /// <summary>
@@ -106,13 +106,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       if (this._token_ == child)
       {
-        this._token_ = (TSyncInvoke) null;
+        this._token_ = null;
       }
       else
       {
         if (this._name_ == child)
         {
-          this._name_ = (PLvalue) null;
+          this._name_ = null;
           return;
         }
         if (!this._args_.Contains(child))
@@ -145,11 +145,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
             {
               // The assignment goes through the cast, which sets the parent of newChild.
               this._args_[index] = newChild;
-              oldChild.Parent((Node) null);
+              oldChild.Parent(null);
               return;
             }
             this._args_.RemoveAt(index);
-            oldChild.Parent((Node) null);
+            oldChild.Parent(null);
             return;
           }
         }
@@ -170,18 +170,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       {
         PExp node = (PExp) o;
         // Skips the detach when the node already belongs to this list's owner.
-        if (node.Parent() != null && node.Parent() != (Node) this.obj)
-          node.Parent().RemoveChild((Node) node);
-        if (node.Parent() != (Node) this.obj)
-          node.Parent((Node) this.obj);
-        return (object) node;
+        if (node.Parent() != null && node.Parent() != this.obj)
+          node.Parent().RemoveChild(node);
+        if (node.Parent() != this.obj)
+          node.Parent(this.obj);
+        return node;
       }
 
       public object UnCast(object o)
       {
         PExp node = (PExp) o;
-        node.Parent((Node) null);
-        return (object) node;
+        node.Parent(null);
+        return node;
       }
     }
   }

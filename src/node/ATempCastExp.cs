@@ -31,7 +31,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override object Clone()
     {
       // Deep copy of token, type expression and operand.
-      return (object) new ATempCastExp((TLParen) this.CloneNode((INode) this._token_), (PExp) this.CloneNode((INode) this._type_), (PExp) this.CloneNode((INode) this._exp_));
+      return new ATempCastExp((TLParen) this.CloneNode(this._token_), (PExp) this.CloneNode(this._type_), (PExp) this.CloneNode(this._exp_));
     }
 
     public override void Apply(Switch sw)
@@ -47,12 +47,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetToken(TLParen node)
     {
       if (this._token_ != null)
-        this._token_.Parent((Node) null);
+        this._token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._token_ = node;
     }
@@ -71,12 +71,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetType(PExp node)
     {
       if (this._type_ != null)
-        this._type_.Parent((Node) null);
+        this._type_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._type_ = node;
     }
@@ -89,19 +89,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetExp(PExp node)
     {
       if (this._exp_ != null)
-        this._exp_.Parent((Node) null);
+        this._exp_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._exp_ = node;
     }
 
     public override string ToString()
     {
-      return this.ToString((Node) this._token_) + this.ToString((Node) this._type_) + this.ToString((Node) this._exp_);
+      return this.ToString(this._token_) + this.ToString(this._type_) + this.ToString(this._exp_);
     }
 
     /// <summary>
@@ -111,18 +111,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     {
       if (this._token_ == child)
       {
-        this._token_ = (TLParen) null;
+        this._token_ = null;
       }
       else
       {
         if (this._type_ == child)
         {
-          this._type_ = (PExp) null;
+          this._type_ = null;
           return;
         }
         if (this._exp_ != child)
           return;
-        this._exp_ = (PExp) null;
+        this._exp_ = null;
       }
     }
 

@@ -44,8 +44,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 		{
 			return new ATempNamespaceDecl(
 				(TNamespace) CloneNode(this._token_),
-				(System.Collections.IList) CloneList(this._name_),
-				(System.Collections.IList) CloneList(this._decl_),
+                 CloneList(this._name_),
+                 CloneList(this._decl_),
 				(TRBrace) CloneNode(this._end_token_));
 		}
 
@@ -225,14 +225,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 			{
 				var node = (TIdentifier) o;
 
-                if (((Node)node).Parent() != null && !(((Node)node).Parent() == obj))
+                if (node.Parent() != null && !(node.Parent() == obj))
 				{
-                    ((Node)node).Parent().RemoveChild(node);
+                    node.Parent().RemoveChild(node);
 				}
 
-                if (((Node)node).Parent() == null || !(((Node)node).Parent() == obj))
+                if (node.Parent() == null || !(node.Parent() == obj))
 				{
-                    ((Node)node).Parent((Node)obj);
+                    node.Parent(obj);
 				}
 
 				return node;
@@ -241,7 +241,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 			public object UnCast(object o)
 			{
 				var node = (TIdentifier) o;
-                ((Node)node).Parent(null);
+                node.Parent(null);
 				return node;
 			}
 		}
@@ -259,14 +259,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 			{
 				var node = (PDecl) o;
 
-                if (((Node)node).Parent() != null && !(((Node)node).Parent() == obj))
+                if (node.Parent() != null && !(node.Parent() == obj))
 				{
-                    ((Node)node).Parent().RemoveChild(node);
+                    node.Parent().RemoveChild(node);
 				}
 
-                if (((Node)node).Parent() == null || !(((Node)node).Parent() == obj))
+                if (node.Parent() == null || !(node.Parent() == obj))
 				{
-                    ((Node)node).Parent((Node)obj);
+                    node.Parent(obj);
 				}
 
 				return node;
@@ -275,7 +275,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
 			public object UnCast(object o)
 			{
 				var node = (PDecl) o;
-                ((Node)node).Parent(null);
+                node.Parent(null);
 				return node;
 			}
 		}

@@ -39,7 +39,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override object Clone()
     {
       // The copy is deep, so every slot holds a fresh clone, and null slots stay null.
-      return (object) new ATriggerDecl((PVisibilityModifier) this.CloneNode((Node) this._visibility_modifier_), (TIdentifier) this.CloneNode((Node) this._name_), (TEvents) this.CloneNode((Node) this._event_token_), (PBlock) this.CloneNode((Node) this._events_), (TConditions) this.CloneNode((Node) this._conditions_token_), (PBlock) this.CloneNode((Node) this._conditions_), (TActions) this.CloneNode((Node) this._actions_token_), (PBlock) this.CloneNode((Node) this._actions_));
+      return new ATriggerDecl((PVisibilityModifier) this.CloneNode(this._visibility_modifier_), (TIdentifier) this.CloneNode(this._name_), (TEvents) this.CloneNode(this._event_token_), (PBlock) this.CloneNode(this._events_), (TConditions) this.CloneNode(this._conditions_token_), (PBlock) this.CloneNode(this._conditions_), (TActions) this.CloneNode(this._actions_token_), (PBlock) this.CloneNode(this._actions_));
     }
 
     public override void Apply(Switch sw)
@@ -60,14 +60,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetVisibilityModifier(PVisibilityModifier node)
     {
       if (this._visibility_modifier_ != null)
-        this._visibility_modifier_.Parent((Node) null);
+        this._visibility_modifier_.Parent(null);
       if (node != null)
       {
         // Without this removal the node would stay listed in its old parent while pointing to this
         // one.
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._visibility_modifier_ = node;
     }
@@ -80,12 +80,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetName(TIdentifier node)
     {
       if (this._name_ != null)
-        this._name_.Parent((Node) null);
+        this._name_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._name_ = node;
     }
@@ -98,12 +98,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetEventToken(TEvents node)
     {
       if (this._event_token_ != null)
-        this._event_token_.Parent((Node) null);
+        this._event_token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._event_token_ = node;
     }
@@ -116,12 +116,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetEvents(PBlock node)
     {
       if (this._events_ != null)
-        this._events_.Parent((Node) null);
+        this._events_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._events_ = node;
     }
@@ -134,12 +134,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetConditionsToken(TConditions node)
     {
       if (this._conditions_token_ != null)
-        this._conditions_token_.Parent((Node) null);
+        this._conditions_token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._conditions_token_ = node;
     }
@@ -152,12 +152,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetConditions(PBlock node)
     {
       if (this._conditions_ != null)
-        this._conditions_.Parent((Node) null);
+        this._conditions_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._conditions_ = node;
     }
@@ -170,12 +170,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetActionsToken(TActions node)
     {
       if (this._actions_token_ != null)
-        this._actions_token_.Parent((Node) null);
+        this._actions_token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._actions_token_ = node;
     }
@@ -188,12 +188,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetActions(PBlock node)
     {
       if (this._actions_ != null)
-        this._actions_.Parent((Node) null);
+        this._actions_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._actions_ = node;
     }
@@ -201,7 +201,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override string ToString()
     {
       // The slots are printed in source order, the same order the constructor fills them.
-      return "" + this.ToString((Node) this._visibility_modifier_) + this.ToString((Node) this._name_) + this.ToString((Node) this._event_token_) + this.ToString((Node) this._events_) + this.ToString((Node) this._conditions_token_) + this.ToString((Node) this._conditions_) + this.ToString((Node) this._actions_token_) + this.ToString((Node) this._actions_);
+      return "" + this.ToString(this._visibility_modifier_) + this.ToString(this._name_) + this.ToString(this._event_token_) + this.ToString(this._events_) + this.ToString(this._conditions_token_) + this.ToString(this._conditions_) + this.ToString(this._actions_token_) + this.ToString(this._actions_);
     }
 
     internal override void RemoveChild(Node child)
@@ -209,21 +209,21 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
       // The first slot that holds the child is cleared. The child's own parent link is left for
       // the caller to reset.
       if (this._visibility_modifier_ == child)
-        this._visibility_modifier_ = (PVisibilityModifier) null;
+        this._visibility_modifier_ = null;
       else if (this._name_ == child)
-        this._name_ = (TIdentifier) null;
+        this._name_ = null;
       else if (this._event_token_ == child)
-        this._event_token_ = (TEvents) null;
+        this._event_token_ = null;
       else if (this._events_ == child)
-        this._events_ = (PBlock) null;
+        this._events_ = null;
       else if (this._conditions_token_ == child)
-        this._conditions_token_ = (TConditions) null;
+        this._conditions_token_ = null;
       else if (this._conditions_ == child)
-        this._conditions_ = (PBlock) null;
+        this._conditions_ = null;
       else if (this._actions_token_ == child)
-        this._actions_token_ = (TActions) null;
+        this._actions_token_ = null;
       else if (this._actions_ == child)
-        this._actions_ = (PBlock) null;
+        this._actions_ = null;
     }
 
     internal override void ReplaceChild(Node oldChild, Node newChild)

@@ -33,7 +33,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public override object Clone()
     {
       // A deep copy in which each of the five slots is cloned independently.
-      return (object) new ATypedefDecl((PVisibilityModifier) this.CloneNode((Node) this._visibility_modifier_), (TStatic) this.CloneNode((Node) this._static_), (TTypedef) this.CloneNode((Node) this._token_), (PType) this.CloneNode((Node) this._type_), (PType) this.CloneNode((Node) this._name_));
+      return new ATypedefDecl((PVisibilityModifier) this.CloneNode(this._visibility_modifier_), (TStatic) this.CloneNode(this._static_), (TTypedef) this.CloneNode(this._token_), (PType) this.CloneNode(this._type_), (PType) this.CloneNode(this._name_));
     }
 
     public override void Apply(Switch sw)
@@ -49,12 +49,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetVisibilityModifier(PVisibilityModifier node)
     {
       if (this._visibility_modifier_ != null)
-        this._visibility_modifier_.Parent((Node) null);
+        this._visibility_modifier_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._visibility_modifier_ = node;
     }
@@ -67,12 +67,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetStatic(TStatic node)
     {
       if (this._static_ != null)
-        this._static_.Parent((Node) null);
+        this._static_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._static_ = node;
     }
@@ -85,12 +85,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetToken(TTypedef node)
     {
       if (this._token_ != null)
-        this._token_.Parent((Node) null);
+        this._token_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._token_ = node;
     }
@@ -111,12 +111,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetType(PType node)
     {
       if (this._type_ != null)
-        this._type_.Parent((Node) null);
+        this._type_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._type_ = node;
     }
@@ -129,34 +129,34 @@ namespace Galaxy_Editor_2.Compiler.Generated.node
     public void SetName(PType node)
     {
       if (this._name_ != null)
-        this._name_.Parent((Node) null);
+        this._name_.Parent(null);
       if (node != null)
       {
         if (node.Parent() != null)
-          node.Parent().RemoveChild((Node) node);
-        node.Parent((Node) this);
+          node.Parent().RemoveChild(node);
+        node.Parent(this);
       }
       this._name_ = node;
     }
 
     public override string ToString()
     {
-      return "" + this.ToString((Node) this._visibility_modifier_) + this.ToString((Node) this._static_) + this.ToString((Node) this._token_) + this.ToString((Node) this._type_) + this.ToString((Node) this._name_);
+      return "" + this.ToString(this._visibility_modifier_) + this.ToString(this._static_) + this.ToString(this._token_) + this.ToString(this._type_) + this.ToString(this._name_);
     }
 
     internal override void RemoveChild(Node child)
     {
       // Only the first matching slot is cleared, and the child's parent is not reset here.
       if (this._visibility_modifier_ == child)
-        this._visibility_modifier_ = (PVisibilityModifier) null;
+        this._visibility_modifier_ = null;
       else if (this._static_ == child)
-        this._static_ = (TStatic) null;
+        this._static_ = null;
       else if (this._token_ == child)
-        this._token_ = (TTypedef) null;
+        this._token_ = null;
       else if (this._type_ == child)
-        this._type_ = (PType) null;
+        this._type_ = null;
       else if (this._name_ == child)
-        this._name_ = (PType) null;
+        this._name_ = null;
     }
 
     internal override void ReplaceChild(Node oldChild, Node newChild)

@@ -47,7 +47,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             AAName aAName14 = new AAName(typedList60);
 
             AAmbiguousNameLvalue aAmbiguousNameLvalue7 =
-              new AAmbiguousNameLvalue((PName)aAName14);
+              new AAmbiguousNameLvalue(aAName14);
 
             ALvalueExp aLvalueExp14 =
               new ALvalueExp(aAmbiguousNameLvalue7);
@@ -78,8 +78,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // The constructor takes the parts in source order: receiver, separator, method name,
             // arguments.
             ANonstaticInvokeExp aNonstaticInvokeExp7 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp14,
-                                      (PDotType)aDotDotType8,
+              new ANonstaticInvokeExp(aLvalueExp14,
+                                      aDotDotType8,
                                       tIdentifier13,
                                       typedList59);
 
@@ -113,7 +113,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
             AAName aAName15 = new AAName(typedList64);
             AAmbiguousNameLvalue aAmbiguousNameLvalue8 =
-              new AAmbiguousNameLvalue((PName)aAName15);
+              new AAmbiguousNameLvalue(aAName15);
 
             ALvalueExp aLvalueExp15 =
               new ALvalueExp(aAmbiguousNameLvalue8);
@@ -136,8 +136,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp8 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp15,
-                                      (PDotType)aArrowDotType7,
+              new ANonstaticInvokeExp(aLvalueExp15,
+                                      aArrowDotType7,
                                       tIdentifier14,
                                       typedList63);
             nodeList.Add(aNonstaticInvokeExp8);
@@ -184,8 +184,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp9 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp16,
-                                      (PDotType)aDotDotType9,
+              new ANonstaticInvokeExp(aLvalueExp16,
+                                      aDotDotType9,
                                       tIdentifier15,
                                       typedList67);
             nodeList.Add(aNonstaticInvokeExp9);
@@ -230,8 +230,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp10 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp17,
-                                      (PDotType)aArrowDotType8,
+              new ANonstaticInvokeExp(aLvalueExp17,
+                                      aArrowDotType8,
                                       tIdentifier16,
                                       typedList69);
             nodeList.Add(aNonstaticInvokeExp10);
@@ -282,8 +282,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp11 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp18,
-                                      (PDotType)aDotDotType10,
+              new ANonstaticInvokeExp(aLvalueExp18,
+                                      aDotDotType10,
                                       tIdentifier18,
                                       typedList71);
             nodeList.Add(aNonstaticInvokeExp11);
@@ -329,8 +329,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
            
 
             ANonstaticInvokeExp aNonstaticInvokeExp12 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp19,
-                                      (PDotType)aArrowDotType9,
+              new ANonstaticInvokeExp(aLvalueExp19,
+                                      aArrowDotType9,
                                       tIdentifier20,
                                       typedList73);
             nodeList.Add(aNonstaticInvokeExp12);
@@ -377,8 +377,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp13 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp20,
-                                      (PDotType)aDotDotType11,
+              new ANonstaticInvokeExp(aLvalueExp20,
+                                      aDotDotType11,
                                       tIdentifier22,
                                       typedList75);
             nodeList.Add(aNonstaticInvokeExp13);
@@ -424,8 +424,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp14 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp21,
-                                      (PDotType)aArrowDotType10,
+              new ANonstaticInvokeExp(aLvalueExp21,
+                                      aArrowDotType10,
                                       tIdentifier24,
                                       typedList77);
             nodeList.Add(aNonstaticInvokeExp14);
@@ -471,8 +471,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp15 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp22,
-                                      (PDotType)aDotDotType12,
+              new ANonstaticInvokeExp(aLvalueExp22,
+                                      aDotDotType12,
                                       tIdentifier25,
                                       typedList79);
             nodeList.Add(aNonstaticInvokeExp15);
@@ -517,8 +517,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp16 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp23,
-                                      (PDotType)aArrowDotType11,
+              new ANonstaticInvokeExp(aLvalueExp23,
+                                      aArrowDotType11,
                                       tIdentifier26,
                                       typedList81);
             nodeList.Add(aNonstaticInvokeExp16);
@@ -562,8 +562,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp17 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp24,
-                                      (PDotType)aDotDotType13,
+              new ANonstaticInvokeExp(aLvalueExp24,
+                                      aDotDotType13,
                                       tIdentifier27,
                                       typedList83);
             nodeList.Add(aNonstaticInvokeExp17);
@@ -606,8 +606,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp18 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp25,
-                                      (PDotType)aArrowDotType12,
+              new ANonstaticInvokeExp(aLvalueExp25,
+                                      aArrowDotType12,
                                       tIdentifier28,
                                       typedList85);
             nodeList.Add(aNonstaticInvokeExp18);
@@ -651,8 +651,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             
 
             ANonstaticInvokeExp aNonstaticInvokeExp19 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp26,
-                                      (PDotType)aDotDotType14,
+              new ANonstaticInvokeExp(aLvalueExp26,
+                                      aDotDotType14,
                                       tIdentifier29,
                                       typedList87);
             nodeList.Add(aNonstaticInvokeExp19);
@@ -696,8 +696,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
            
 
             ANonstaticInvokeExp aNonstaticInvokeExp20 =
-              new ANonstaticInvokeExp((PExp)aLvalueExp27,
-                                      (PDotType)aArrowDotType13,
+              new ANonstaticInvokeExp(aLvalueExp27,
+                                      aArrowDotType13,
                                       tIdentifier30,
                                       typedList89);
             nodeList.Add(aNonstaticInvokeExp20);

@@ -18,14 +18,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			// Pops run from the rightmost grammar symbol to the leftmost, so nodeArrayList1 ends
 			// up holding the first symbol of the rule. The number of pops must equal the rule's
 			// length, or the parser stack falls out of step for every later reduction.
-			ArrayList nodeArrayList8 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList7 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList8 = this.Pop();
+			ArrayList nodeArrayList7 = this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			// A fresh list is always passed to the node, even when there are no arguments. An
 			// absent argument list therefore shows up as an empty list rather than null.
 			TypedList listNodeOfArguments = new TypedList();
@@ -35,7 +35,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			PExp nodeOfPrimaryExp = (PExp)nodeArrayList2[0];
 			// The wrapped expression is built before any other node in the rule, and it becomes
 			// the receiver argument of ANonstaticInvokeExp.
-			AParenExp modifyThisNodeOfParenExp = new AParenExp((PExp) nodeOfPrimaryExp );
+			AParenExp modifyThisNodeOfParenExp = new AParenExp(nodeOfPrimaryExp);
 			TDot nodeOfDot = (TDot)nodeArrayList4[0];
 			ADotDotType modifyThisNodeOfDotDotType = new ADotDotType(nodeOfDot) ;
 			TIdentifier nodeOfIdentifier = (TIdentifier)nodeArrayList5[0];
@@ -45,7 +45,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			if (nodeOfArguments_opt != null) {
 				listNodeOfArguments.AddAll(nodeOfArguments_opt);
 			}
-			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp((PExp) modifyThisNodeOfParenExp , (PDotType) modifyThisNodeOfDotDotType , nodeOfIdentifier , listNodeOfArguments );
+			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp(modifyThisNodeOfParenExp, modifyThisNodeOfDotDotType, nodeOfIdentifier , listNodeOfArguments );
 			nodeList.Add(newNodeList);
 			return nodeList;
 		}
@@ -57,18 +57,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New395 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList8 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList7 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList8 = this.Pop();
+			ArrayList nodeArrayList7 = this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfArguments = new TypedList();
 
 			PExp nodeOfPrimaryExp = (PExp)nodeArrayList2[0];
-			AParenExp modifyThisNodeOfParenExp = new AParenExp((PExp) nodeOfPrimaryExp );
+			AParenExp modifyThisNodeOfParenExp = new AParenExp(nodeOfPrimaryExp);
 			TArrow nodeOfArrow = (TArrow)nodeArrayList4[0];
 			AArrowDotType modifyThisNodeOfArrowDotType = new AArrowDotType(nodeOfArrow) ;
 			TIdentifier nodeOfIdentifier = (TIdentifier)nodeArrayList5[0];
@@ -76,7 +76,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			if (nodeOfArguments_opt != null) {
 				listNodeOfArguments.AddAll(nodeOfArguments_opt);
 			}
-			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp((PExp) modifyThisNodeOfParenExp , (PDotType) modifyThisNodeOfArrowDotType , nodeOfIdentifier , listNodeOfArguments );
+			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp(modifyThisNodeOfParenExp, modifyThisNodeOfArrowDotType, nodeOfIdentifier , listNodeOfArguments );
 			nodeList.Add(newNodeList);
 			return nodeList;
 		}
@@ -89,12 +89,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New396 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfArguments = new TypedList();
 
 			PExp nodeOfPrimaryExp = (PExp)nodeArrayList1[0];
@@ -105,7 +105,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			if (nodeOfArguments_opt != null) {
 				listNodeOfArguments.AddAll(nodeOfArguments_opt);
 			}
-			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp((PExp) nodeOfPrimaryExp , (PDotType) modifyThisNodeOfDotDotType , nodeOfIdentifier , listNodeOfArguments );
+			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp(nodeOfPrimaryExp, modifyThisNodeOfDotDotType, nodeOfIdentifier , listNodeOfArguments );
 			nodeList.Add(newNodeList);
 			return nodeList;
 		}
@@ -117,12 +117,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New397 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfArguments = new TypedList();
 
 			PExp nodeOfPrimaryExp = (PExp)nodeArrayList1[0];
@@ -133,7 +133,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			if (nodeOfArguments_opt != null) {
 				listNodeOfArguments.AddAll(nodeOfArguments_opt);
 			}
-			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp((PExp) nodeOfPrimaryExp , (PDotType) modifyThisNodeOfArrowDotType , nodeOfIdentifier , listNodeOfArguments );
+			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp(nodeOfPrimaryExp, modifyThisNodeOfArrowDotType, nodeOfIdentifier , listNodeOfArguments );
 			nodeList.Add(newNodeList);
 			return nodeList;
 		}
@@ -145,12 +145,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New398 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfArguments = new TypedList();
 
 			PExp nodeOfPrimaryExp = (PExp)nodeArrayList1[0];
@@ -161,7 +161,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			if (nodeOfArguments_opt != null) {
 				listNodeOfArguments.AddAll(nodeOfArguments_opt);
 			}
-			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp((PExp) nodeOfPrimaryExp , (PDotType) modifyThisNodeOfDotDotType , nodeOfIdentifier , listNodeOfArguments );
+			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp(nodeOfPrimaryExp, modifyThisNodeOfDotDotType, nodeOfIdentifier , listNodeOfArguments );
 			nodeList.Add(newNodeList);
 			return nodeList;
 		}
@@ -172,12 +172,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New399 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfArguments = new TypedList();
 
 			PExp nodeOfPrimaryExp = (PExp)nodeArrayList1[0];
@@ -188,7 +188,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			if (nodeOfArguments_opt != null) {
 				listNodeOfArguments.AddAll(nodeOfArguments_opt);
 			}
-			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp((PExp) nodeOfPrimaryExp , (PDotType) modifyThisNodeOfArrowDotType , nodeOfIdentifier , listNodeOfArguments );
+			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp(nodeOfPrimaryExp, modifyThisNodeOfArrowDotType, nodeOfIdentifier , listNodeOfArguments );
 			nodeList.Add(newNodeList);
 			return nodeList;
 		}
@@ -199,12 +199,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New400 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfArguments = new TypedList();
 
 			PExp nodeOfPrimaryExp = (PExp)nodeArrayList1[0];
@@ -215,7 +215,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			if (nodeOfArguments_opt != null) {
 				listNodeOfArguments.AddAll(nodeOfArguments_opt);
 			}
-			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp((PExp) nodeOfPrimaryExp , (PDotType) modifyThisNodeOfDotDotType , nodeOfIdentifier , listNodeOfArguments );
+			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp(nodeOfPrimaryExp, modifyThisNodeOfDotDotType, nodeOfIdentifier , listNodeOfArguments );
 			nodeList.Add(newNodeList);
 			return nodeList;
 		}
@@ -226,12 +226,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New401 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfArguments = new TypedList();
 
 			PExp nodeOfPrimaryExp = (PExp)nodeArrayList1[0];
@@ -242,7 +242,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			if (nodeOfArguments_opt != null) {
 				listNodeOfArguments.AddAll(nodeOfArguments_opt);
 			}
-			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp((PExp) nodeOfPrimaryExp , (PDotType) modifyThisNodeOfArrowDotType , nodeOfIdentifier , listNodeOfArguments );
+			ANonstaticInvokeExp newNodeList = new ANonstaticInvokeExp(nodeOfPrimaryExp, modifyThisNodeOfArrowDotType, nodeOfIdentifier , listNodeOfArguments );
 			nodeList.Add(newNodeList);
 			return nodeList;
 		}
@@ -254,13 +254,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New402 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList7 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList7 = this.Pop();
+			ArrayList nodeArrayList6 = this.Pop();
+			ArrayList nodeArrayList5 = this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfArguments = new TypedList();
 
 			TSyncInvoke nodeOfSyncInvoke = (TSyncInvoke)nodeArrayList1[0];
@@ -271,7 +271,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			}
 			// Unlike the non-static invocations above, this node takes no dot type or separate
 			// name. The lvalue carries the callee on its own.
-			ASyncInvokeExp newNodeList = new ASyncInvokeExp((TSyncInvoke) nodeOfSyncInvoke , (PLvalue) nodeOfLvalue , listNodeOfArguments );
+			ASyncInvokeExp newNodeList = new ASyncInvokeExp(nodeOfSyncInvoke, nodeOfLvalue, listNodeOfArguments );
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -282,7 +282,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New403 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			PExp nodeOfExp = (PExp)nodeArrayList1[0];
 
 			nodeList.Add(nodeOfExp);			return nodeList;
@@ -294,7 +294,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New404 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			PExp nodeOfExp = (PExp)nodeArrayList1[0];
 
 			nodeList.Add(nodeOfExp);			return nodeList;
@@ -307,8 +307,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New405 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfIdentifiers = new TypedList();
 
 			// A missing identifier list leaves the name with an empty identifier list rather than
@@ -318,10 +318,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 				listNodeOfIdentifiers.AddAll(nodeOfIdentifiers_opt);
 			}
 			AAName modifyThisNodeOfName = new AAName(listNodeOfIdentifiers );
-			AAmbiguousNameLvalue nodeOfLvalue = new AAmbiguousNameLvalue((PName) modifyThisNodeOfName );
+			AAmbiguousNameLvalue nodeOfLvalue = new AAmbiguousNameLvalue(modifyThisNodeOfName);
 			TPlusPlus nodeOfIncOp = (TPlusPlus)nodeArrayList2[0];
 			APostIncIncDecOp nodeOfIncDecOp = new APostIncIncDecOp(nodeOfIncOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) nodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(nodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -332,10 +332,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New406 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 
 			// Only the identifier token goes into AFieldLvalue, so the node records the field name
 			// alone.
@@ -343,7 +343,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 			AFieldLvalue modifyThisNodeOfLvalue = new AFieldLvalue(nodeOfIdentifier) ;
 			TPlusPlus nodeOfIncOp = (TPlusPlus)nodeArrayList4[0];
 			APostIncIncDecOp nodeOfIncDecOp = new APostIncIncDecOp(nodeOfIncOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) modifyThisNodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(modifyThisNodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -353,16 +353,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New407 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 
 			TIdentifier nodeOfIdentifier = (TIdentifier)nodeArrayList3[0];
 			AStructFieldLvalue modifyThisNodeOfLvalue = new AStructFieldLvalue(nodeOfIdentifier) ;
 			TPlusPlus nodeOfIncOp = (TPlusPlus)nodeArrayList4[0];
 			APostIncIncDecOp nodeOfIncDecOp = new APostIncIncDecOp(nodeOfIncOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) modifyThisNodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(modifyThisNodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -373,12 +373,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New408 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			PLvalue nodeOfLvalue = (PLvalue)nodeArrayList1[0];
 			TPlusPlus nodeOfIncOp = (TPlusPlus)nodeArrayList2[0];
 			APostIncIncDecOp nodeOfIncDecOp = new APostIncIncDecOp(nodeOfIncOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) nodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(nodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -388,12 +388,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New409 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			PLvalue nodeOfLvalue = (PLvalue)nodeArrayList1[0];
 			TPlusPlus nodeOfIncOp = (TPlusPlus)nodeArrayList2[0];
 			APostIncIncDecOp nodeOfIncDecOp = new APostIncIncDecOp(nodeOfIncOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) nodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(nodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -403,12 +403,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New410 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			PLvalue nodeOfLvalue = (PLvalue)nodeArrayList1[0];
 			TPlusPlus nodeOfIncOp = (TPlusPlus)nodeArrayList2[0];
 			APostIncIncDecOp nodeOfIncDecOp = new APostIncIncDecOp(nodeOfIncOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) nodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(nodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -418,14 +418,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New411 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 
 			TThis nodeOfThis = (TThis)nodeArrayList1[0];
 			AThisLvalue modifyThisNodeOfLvalue = new AThisLvalue(nodeOfThis) ;
 			TPlusPlus nodeOfIncOp = (TPlusPlus)nodeArrayList2[0];
 			APostIncIncDecOp nodeOfIncDecOp = new APostIncIncDecOp(nodeOfIncOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) modifyThisNodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(modifyThisNodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -435,14 +435,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New412 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 
 			TValue nodeOfValue = (TValue)nodeArrayList1[0];
 			AValueLvalue modifyThisNodeOfLvalue = new AValueLvalue(nodeOfValue) ;
 			TPlusPlus nodeOfIncOp = (TPlusPlus)nodeArrayList2[0];
 			APostIncIncDecOp nodeOfIncDecOp = new APostIncIncDecOp(nodeOfIncOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) modifyThisNodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(modifyThisNodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -452,8 +452,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New413 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			TypedList listNodeOfIdentifiers = new TypedList();
 
 			TypedList nodeOfIdentifiers_opt = (TypedList)nodeArrayList1[0];
@@ -461,13 +461,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 				listNodeOfIdentifiers.AddAll(nodeOfIdentifiers_opt);
 			}
 			AAName modifyThisNodeOfName = new AAName(listNodeOfIdentifiers );
-			AAmbiguousNameLvalue nodeOfLvalue = new AAmbiguousNameLvalue((PName) modifyThisNodeOfName );
+			AAmbiguousNameLvalue nodeOfLvalue = new AAmbiguousNameLvalue(modifyThisNodeOfName);
 			// A TMinusMinus token becomes APostDecIncDecOp. Both increment and decrement are
 			// represented by the same AIncDecExp node, and only the operator child tells them
 			// apart.
 			TMinusMinus nodeOfDecOp = (TMinusMinus)nodeArrayList2[0];
 			APostDecIncDecOp nodeOfIncDecOp = new APostDecIncDecOp(nodeOfDecOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) nodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(nodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -478,16 +478,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New414 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 
 			TIdentifier nodeOfIdentifier = (TIdentifier)nodeArrayList3[0];
 			AFieldLvalue modifyThisNodeOfLvalue = new AFieldLvalue(nodeOfIdentifier) ;
 			TMinusMinus nodeOfDecOp = (TMinusMinus)nodeArrayList4[0];
 			APostDecIncDecOp nodeOfIncDecOp = new APostDecIncDecOp(nodeOfDecOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) modifyThisNodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(modifyThisNodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -497,16 +497,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New415 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList4 = this.Pop();
+			ArrayList nodeArrayList3 = this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 
 			TIdentifier nodeOfIdentifier = (TIdentifier)nodeArrayList3[0];
 			AStructFieldLvalue modifyThisNodeOfLvalue = new AStructFieldLvalue(nodeOfIdentifier) ;
 			TMinusMinus nodeOfDecOp = (TMinusMinus)nodeArrayList4[0];
 			APostDecIncDecOp nodeOfIncDecOp = new APostDecIncDecOp(nodeOfDecOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) modifyThisNodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(modifyThisNodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 
@@ -516,12 +516,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser {
 		private ArrayList New416 ()
 		{
 			ArrayList nodeList = new ArrayList();
-			ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-			ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+			ArrayList nodeArrayList2 = this.Pop();
+			ArrayList nodeArrayList1 = this.Pop();
 			PLvalue nodeOfLvalue = (PLvalue)nodeArrayList1[0];
 			TMinusMinus nodeOfDecOp = (TMinusMinus)nodeArrayList2[0];
 			APostDecIncDecOp nodeOfIncDecOp = new APostDecIncDecOp(nodeOfDecOp );
-			AIncDecExp newNodeList = new AIncDecExp((PLvalue) nodeOfLvalue , (PIncDecOp) nodeOfIncDecOp );
+			AIncDecExp newNodeList = new AIncDecExp(nodeOfLvalue, nodeOfIncDecOp);
 			nodeList.Add(newNodeList);			return nodeList;
 		}
 		#endregion

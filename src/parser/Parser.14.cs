@@ -51,7 +51,7 @@ TMinusMinus n2;
 n3 = new AThisLvalue((TThis) temp_3[0]);
 n2 = (TMinusMinus) list[0];
 node = new APostDecIncDecOp(n2);
-nodelist.Add(new AIncDecExp((PLvalue) n3, (PIncDecOp) node));
+nodelist.Add(new AIncDecExp(n3, (PIncDecOp) node));
 				
 				return nodelist; }
 
@@ -65,7 +65,7 @@ TMinusMinus n2;
 n3 = new AValueLvalue((TValue) temp_3[0]);
 n2 = (TMinusMinus) list[0];
 node = new APostDecIncDecOp(n2);
-nodelist.Add(new AIncDecExp((PLvalue) n3, (PIncDecOp) node));
+nodelist.Add(new AIncDecExp(n3, (PIncDecOp) node));
 				
 				return nodelist; }
 
@@ -253,7 +253,7 @@ TPlusPlus n5;
 n5 = (TPlusPlus) list[0];
 // A name followed by "++" becomes a post-increment on an ambiguous-name lvalue.
 node = new APostIncIncDecOp(n5);
-nodelist.Add(new AIncDecExp((PLvalue) n6, (PIncDecOp) node));
+nodelist.Add(new AIncDecExp(n6, (PIncDecOp) node));
 				
 				return nodelist; }
 
@@ -330,7 +330,7 @@ TPlusPlus n2;
 n3 = new AThisLvalue((TThis) temp_3[0]);
 n2 = (TPlusPlus) list[0];
 node = new APostIncIncDecOp(n2);
-nodelist.Add(new AIncDecExp((PLvalue) n3, (PIncDecOp) node));
+nodelist.Add(new AIncDecExp(n3, (PIncDecOp) node));
 				
 				return nodelist; }
 
@@ -344,7 +344,7 @@ TPlusPlus n2;
 n3 = new AValueLvalue((TValue) temp_3[0]);
 n2 = (TPlusPlus) list[0];
 node = new APostIncIncDecOp(n2);
-nodelist.Add(new AIncDecExp((PLvalue) n3, (PIncDecOp) node));
+nodelist.Add(new AIncDecExp(n3, (PIncDecOp) node));
 				
 				return nodelist; }
 
@@ -366,7 +366,7 @@ n6 = new AAmbiguousNameLvalue(n7);
 TMinusMinus n5;
 n5 = (TMinusMinus) list[0];
 node = new APostDecIncDecOp(n5);
-nodelist.Add(new AIncDecExp((PLvalue) n6, (PIncDecOp) node));
+nodelist.Add(new AIncDecExp(n6, (PIncDecOp) node));
 				
 				return nodelist; }
 
@@ -443,7 +443,7 @@ TMinusMinus n2;
 n3 = new AThisLvalue((TThis) temp_3[0]);
 n2 = (TMinusMinus) list[0];
 node = new APostDecIncDecOp(n2);
-nodelist.Add(new AIncDecExp((PLvalue) n3, (PIncDecOp) node));
+nodelist.Add(new AIncDecExp(n3, (PIncDecOp) node));
 				
 				return nodelist; }
 
@@ -456,7 +456,7 @@ TMinusMinus n2;
 n3 = new AValueLvalue((TValue) temp_3[0]);
 n2 = (TMinusMinus) list[0];
 node = new APostDecIncDecOp(n2);
-nodelist.Add(new AIncDecExp((PLvalue) n3, (PIncDecOp) node));
+nodelist.Add(new AIncDecExp(n3, (PIncDecOp) node));
 				
 				return nodelist; }
 

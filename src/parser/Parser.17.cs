@@ -16,9 +16,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             ArrayList nodeList = new ArrayList();
             // Pop returns the right-hand symbols last-first, so the third slot comes off first;
             // reordering these pops would swap the operand lists.
-            ArrayList nodeArrayList3 = (ArrayList) Pop();
-            ArrayList nodeArrayList2 = (ArrayList) Pop();
-            ArrayList nodeArrayList1 = (ArrayList) Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             // Each popped slot holds the symbol's result list, and the node sits at index 0.
             TAssign tokAssign = (TAssign)nodeArrayList2[0];
             TValue tokValue = (TValue)nodeArrayList1[0];
@@ -36,9 +36,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         /// </summary>
         private ArrayList New517() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList3 = (ArrayList) Pop();
-            ArrayList nodeArrayList2 = (ArrayList) Pop();
-            ArrayList nodeArrayList1 = (ArrayList) Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             // All five lists are always created, even when empty, so the node never receives a
             // null list; tl5 holds the name parts.
             TypedList tl1 = new TypedList();
@@ -63,7 +63,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
                 tl4.AddAll(sub3);
             // The const token and the lt token are passed as null, and tl1 and tl2 stay empty,
             // because this rule has no slot for them.
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, (TLt)null, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, null, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -73,13 +73,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         /// </summary>
         private ArrayList New518() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList6 = (ArrayList) Pop();
-            ArrayList nodeArrayList5 = (ArrayList) Pop();
+            ArrayList nodeArrayList6 = Pop();
+            ArrayList nodeArrayList5 = Pop();
             // Slot 4 is popped to keep the stack balanced but contributes nothing to the node.
-            ArrayList nodeArrayList4 = (ArrayList) Pop();
-            ArrayList nodeArrayList3 = (ArrayList) Pop();
-            ArrayList nodeArrayList2 = (ArrayList) Pop();
-            ArrayList nodeArrayList1 = (ArrayList) Pop();
+            ArrayList nodeArrayList4 = Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -104,7 +104,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub4 = (TypedList)nodeArrayList6[0];
             if (sub4 != null)
                 tl4.AddAll(sub4);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, tlt, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, tlt, tl2, tl3, tl4);
             nodeList.Add(exp);
 
             return nodeList;
@@ -115,9 +115,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         /// </summary>
         private ArrayList New519() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             // Only four lists are needed because the target is not rebuilt from name parts.
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
@@ -130,7 +130,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub3 = (TypedList)nodeArrayList3[0];
             if (sub3 != null)
                 tl4.AddAll(sub3);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, (TLt)null, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, null, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -140,12 +140,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         /// </summary>
         private ArrayList New520() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList6 = (ArrayList) Pop();
-            ArrayList nodeArrayList5 = (ArrayList) Pop();
-            ArrayList nodeArrayList4 = (ArrayList) Pop();
-            ArrayList nodeArrayList3 = (ArrayList) Pop();
-            ArrayList nodeArrayList2 = (ArrayList) Pop();
-            ArrayList nodeArrayList1 = (ArrayList) Pop();
+            ArrayList nodeArrayList6 = Pop();
+            ArrayList nodeArrayList5 = Pop();
+            ArrayList nodeArrayList4 = Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -161,7 +161,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub3 = (TypedList)nodeArrayList6[0];
             if (sub3 != null)
                 tl4.AddAll(sub3);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, tlt, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, tlt, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -172,11 +172,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New521()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList5 = (ArrayList)Pop();
-            ArrayList nodeArrayList4 = (ArrayList)Pop();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList5 = Pop();
+            ArrayList nodeArrayList4 = Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -192,7 +192,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub2 = (TypedList)nodeArrayList5[0];
             if (sub2 != null)
                 tl4.AddAll(sub2);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, (TLt)null, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, null, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -203,14 +203,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New522()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList8 = (ArrayList)Pop();
-            ArrayList nodeArrayList7 = (ArrayList)Pop();
-            ArrayList nodeArrayList6 = (ArrayList)Pop();
-            ArrayList nodeArrayList5 = (ArrayList)Pop();
-            ArrayList nodeArrayList4 = (ArrayList)Pop();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList8 = Pop();
+            ArrayList nodeArrayList7 = Pop();
+            ArrayList nodeArrayList6 = Pop();
+            ArrayList nodeArrayList5 = Pop();
+            ArrayList nodeArrayList4 = Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -229,7 +229,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub3 = (TypedList)nodeArrayList8[0];
             if (sub3 != null)
                 tl4.AddAll(sub3);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, tlt, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, tlt, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -240,11 +240,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New523()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList5 = (ArrayList)Pop();
-            ArrayList nodeArrayList4 = (ArrayList)Pop();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList5 = Pop();
+            ArrayList nodeArrayList4 = Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -257,7 +257,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub2 = (TypedList)nodeArrayList5[0];
             if (sub2 != null)
                 tl4.AddAll(sub2);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, (TLt)null, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, null, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -267,14 +267,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New524()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList8 = (ArrayList)Pop();
-            ArrayList nodeArrayList7 = (ArrayList)Pop();
-            ArrayList nodeArrayList6 = (ArrayList)Pop();
-            ArrayList nodeArrayList5 = (ArrayList)Pop();
-            ArrayList nodeArrayList4 = (ArrayList)Pop();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList8 = Pop();
+            ArrayList nodeArrayList7 = Pop();
+            ArrayList nodeArrayList6 = Pop();
+            ArrayList nodeArrayList5 = Pop();
+            ArrayList nodeArrayList4 = Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -291,7 +291,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub3 = (TypedList)nodeArrayList8[0];
             if (sub3 != null)
                 tl4.AddAll(sub3);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, tlt, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, tlt, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -302,9 +302,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New525()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -316,7 +316,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub2 = (TypedList)nodeArrayList3[0];
             if (sub2 != null)
                 tl4.AddAll(sub2);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, (TLt)null, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, null, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -326,12 +326,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New526()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList6 = (ArrayList)Pop();
-            ArrayList nodeArrayList5 = (ArrayList)Pop();
-            ArrayList nodeArrayList4 = (ArrayList)Pop();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList6 = Pop();
+            ArrayList nodeArrayList5 = Pop();
+            ArrayList nodeArrayList4 = Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -347,7 +347,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub3 = (TypedList)nodeArrayList6[0];
             if (sub3 != null)
                 tl4.AddAll(sub3);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, tlt, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, tlt, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -358,9 +358,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New527()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -373,7 +373,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub2 = (TypedList)nodeArrayList3[0];
             if (sub2 != null)
                 tl4.AddAll(sub2);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, (TLt)null, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, null, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -384,12 +384,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New528()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList6 = (ArrayList)Pop();
-            ArrayList nodeArrayList5 = (ArrayList)Pop();
-            ArrayList nodeArrayList4 = (ArrayList)Pop();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList6 = Pop();
+            ArrayList nodeArrayList5 = Pop();
+            ArrayList nodeArrayList4 = Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -406,7 +406,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub3 = (TypedList)nodeArrayList6[0];
             if (sub3 != null)
                 tl4.AddAll(sub3);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, tlt, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, tlt, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }
@@ -417,9 +417,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New529()
         {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeArrayList3 = (ArrayList)Pop();
-            ArrayList nodeArrayList2 = (ArrayList)Pop();
-            ArrayList nodeArrayList1 = (ArrayList)Pop();
+            ArrayList nodeArrayList3 = Pop();
+            ArrayList nodeArrayList2 = Pop();
+            ArrayList nodeArrayList1 = Pop();
             TypedList tl1 = new TypedList();
             TypedList tl2 = new TypedList();
             TypedList tl3 = new TypedList();
@@ -432,7 +432,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList sub2 = (TypedList)nodeArrayList3[0];
             if (sub2 != null)
                 tl4.AddAll(sub2);
-            AShadySAssignmentExp exp = new AShadySAssignmentExp((TConst)null, tl1, lval, (TLt)null, tl2, tl3, tl4);
+            AShadySAssignmentExp exp = new AShadySAssignmentExp(null, tl1, lval, null, tl2, tl3, tl4);
             nodeList.Add(exp);
             return nodeList;
         }

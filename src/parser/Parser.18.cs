@@ -26,7 +26,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList temp_3 = new TypedList();
             TypedList temp_4 = new TypedList();
             TValue temp_5 = ((TValue) pmsrc[0]);
-            AValueLvalue temp_6 = new AValueLvalue((TValue) temp_5);
+            AValueLvalue temp_6 = new AValueLvalue(temp_5);
             TLt temp_7 = ((TLt) p0[0]);
             TypedList temp_8 = ((TypedList) p1[0]);
             // A null here means the optional list matched nothing. Copying into a fresh TypedList
@@ -78,7 +78,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
                 temp_5.AddAll(temp_7);
             }
             AAName temp_8 = new AAName(temp_5);
-            AAmbiguousNameLvalue temp_9 = new AAmbiguousNameLvalue((PName) temp_8);
+            AAmbiguousNameLvalue temp_9 = new AAmbiguousNameLvalue(temp_8);
             TypedList temp_10 = ((TypedList) p2[0]);
             if(temp_10 != null)
             {
@@ -122,7 +122,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
                 temp_7.AddAll(temp_8);
             }
             AAName temp_9 = new AAName(temp_7);
-            AAmbiguousNameLvalue temp_10 = new AAmbiguousNameLvalue((PName) temp_9);
+            AAmbiguousNameLvalue temp_10 = new AAmbiguousNameLvalue(temp_9);
             TLt temp_11 = ((TLt) p2[0]);
             TypedList temp_12 = ((TypedList) p3[0]);
             if(temp_12 != null)
@@ -242,7 +242,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // The identifier becomes an AFieldLvalue. The struct-field variants below read the
             // same position but build AStructFieldLvalue instead.
             TIdentifier temp_6 = ((TIdentifier) p3[0]);
-            AFieldLvalue temp_7 = new AFieldLvalue((TIdentifier) temp_6);
+            AFieldLvalue temp_7 = new AFieldLvalue(temp_6);
             TypedList temp_8 = ((TypedList) p4[0]);
             if(temp_8 != null)
             {
@@ -280,7 +280,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList temp_4 = new TypedList();
             TConst temp_5 = ((TConst) p0[0]);
             TIdentifier temp_6 = ((TIdentifier) p3[0]);
-            AFieldLvalue temp_7 = new AFieldLvalue((TIdentifier) temp_6);
+            AFieldLvalue temp_7 = new AFieldLvalue(temp_6);
             TLt temp_8 = ((TLt) p4[0]);
             TypedList temp_9 = ((TypedList) p5[0]);
             if(temp_9 != null)
@@ -321,7 +321,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList temp_4 = new TypedList();
             TConst temp_5 = ((TConst) p0[0]);
             TIdentifier temp_6 = ((TIdentifier) p3[0]);
-            AStructFieldLvalue temp_7 = new AStructFieldLvalue((TIdentifier) temp_6);
+            AStructFieldLvalue temp_7 = new AStructFieldLvalue(temp_6);
             TypedList temp_8 = ((TypedList) p4[0]);
             if(temp_8 != null)
             {
@@ -359,7 +359,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList temp_4 = new TypedList();
             TConst temp_5 = ((TConst) p0[0]);
             TIdentifier temp_6 = ((TIdentifier) p3[0]);
-            AStructFieldLvalue temp_7 = new AStructFieldLvalue((TIdentifier) temp_6);
+            AStructFieldLvalue temp_7 = new AStructFieldLvalue(temp_6);
             TLt temp_8 = ((TLt) p4[0]);
             TypedList temp_9 = ((TypedList) p5[0]);
             if(temp_9 != null)
@@ -470,7 +470,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList temp_4 = new TypedList();
             TConst temp_5 = ((TConst) p1[0]);
             TThis temp_6 = ((TThis) p2[0]);
-            AThisLvalue temp_7 = new AThisLvalue((TThis) temp_6);
+            AThisLvalue temp_7 = new AThisLvalue(temp_6);
             TypedList temp_8 = ((TypedList) p3[0]);
             if(temp_8 != null)
             {

@@ -17,13 +17,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // Pops run in reverse of the production's symbol order, so the first pop is the last
             // symbol; node2 is popped last and holds the first symbol read here. Anything pushed
             // earlier, including whatever sits below node2, is left on the stack.
-            ArrayList node8 = (ArrayList) Pop();
-            ArrayList node7 = (ArrayList) Pop();
-            ArrayList node6 = (ArrayList) Pop();
-            ArrayList node5 = (ArrayList) Pop();
-            ArrayList node4 = (ArrayList) Pop();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
+            ArrayList node8 = Pop();
+            ArrayList node7 = Pop();
+            ArrayList node6 = Pop();
+            ArrayList node5 = Pop();
+            ArrayList node4 = Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
             // l0 is never filled in this reduction, so the node always gets an empty list in that
             // slot.
             TypedList l0 = new TypedList();
@@ -64,10 +64,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New543()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node6 = (ArrayList) Pop();
-            ArrayList node5 = (ArrayList) Pop();
-            ArrayList node4 = (ArrayList) Pop();
-            ArrayList node3 = (ArrayList) Pop();
+            ArrayList node6 = Pop();
+            ArrayList node5 = Pop();
+            ArrayList node4 = Pop();
+            ArrayList node3 = Pop();
             TypedList l0 = new TypedList();
             TypedList l1 = new TypedList();
             TypedList l2 = new TypedList();
@@ -97,13 +97,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New544()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node8 = (ArrayList) Pop();
-            ArrayList node7 = (ArrayList) Pop();
-            ArrayList node6 = (ArrayList) Pop();
-            ArrayList node5 = (ArrayList) Pop();
-            ArrayList node4 = (ArrayList) Pop();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
+            ArrayList node8 = Pop();
+            ArrayList node7 = Pop();
+            ArrayList node6 = Pop();
+            ArrayList node5 = Pop();
+            ArrayList node4 = Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
             TypedList l0 = new TypedList();
             TypedList l1 = new TypedList();
             TypedList l2 = new TypedList();
@@ -136,9 +136,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New545()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node4 = (ArrayList) Pop();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
+            ArrayList node4 = Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
             TAssign t0 = (TAssign) node3[0];
             PLvalue p0 = (PLvalue) node2[0];
             PExp p1 = (PExp) node4[0];
@@ -154,7 +154,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New546()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             PExp p0 = (PExp) node1[0];
             nodes.Add(p0);
             return nodes;
@@ -163,7 +163,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New547()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             PExp p0 = (PExp) node1[0];
             nodes.Add(p0);
             return nodes;
@@ -188,7 +188,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New549()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TypedList l0 = new TypedList();
             TypedList l1 = (TypedList) node1[0];
             if(l1 != null) {
@@ -204,7 +204,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New550()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TypedList l0 = new TypedList();
             PShadyDynamicOps p0 = (PShadyDynamicOps) node1[0];
             if(p0 != null) {
@@ -221,8 +221,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New551()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             TypedList l0 = new TypedList();
             TypedList l1 = (TypedList) node1[0];
             PShadyDynamicOps p0 = (PShadyDynamicOps) node2[0];
@@ -239,7 +239,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New552()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             PShadyDynamicOps p0 = (PShadyDynamicOps) node1[0];
             nodes.Add(p0);
             return nodes;
@@ -252,9 +252,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New553()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             TLBracket t0 = (TLBracket) node1[0];
             PExp p0 = (PExp) node2[0];
             AArrayShadyDynamicOps n0 = new AArrayShadyDynamicOps(t0, p0);
@@ -265,7 +265,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New554()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TStar t0 = (TStar) node1[0];
             APointerShadyDynamicOps n0 = new APointerShadyDynamicOps(t0);
             nodes.Add(n0);
@@ -279,8 +279,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New555()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             TLBracket t0 = (TLBracket) node1[0];
             AArrayShadyDynamicOps n0 = new AArrayShadyDynamicOps(t0, null);
             nodes.Add(n0);
@@ -290,7 +290,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New556()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TypedList l0 = new TypedList();
             PLocalDeclRight p0 = (PLocalDeclRight) node1[0];
             if(p0 != null) {
@@ -307,9 +307,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New557()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             TypedList l0 = new TypedList();
             TypedList l1 = (TypedList) node1[0];
             PLocalDeclRight p0 = (PLocalDeclRight) node3[0];
@@ -337,7 +337,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New559()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TIdentifier t0 = (TIdentifier) node1[0];
             AALocalDeclRight n0 = new AALocalDeclRight(t0, null, null);
             nodes.Add(n0);
@@ -352,7 +352,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New560()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             PAssignop p0 = (PAssignop) node1[0];
             PExp p1 = (PExp) node1[1];
             AALocalDeclRight n0 = new AALocalDeclRight(null, p0, p1);
@@ -367,8 +367,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New561()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             TIdentifier t0 = (TIdentifier) node1[0];
             PAssignop p0 = (PAssignop) node2[0];
             PExp p1 = (PExp) node2[1];
@@ -384,8 +384,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New562()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             PAssignop p0 = (PAssignop) node1[0];
             PExp p1 = (PExp) node2[0];
             nodes.Add(p0);
@@ -400,7 +400,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New563()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TAssign t0 = (TAssign) node1[0];
             AAssignAssignop n0 = new AAssignAssignop(t0);
             nodes.Add(n0);
@@ -410,7 +410,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New564()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TAssignAdd t0 = (TAssignAdd) node1[0];
             AAddAssignop n0 = new AAddAssignop(t0);
             nodes.Add(n0);
@@ -420,7 +420,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New565()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TAssignSub t0 = (TAssignSub) node1[0];
             ASubAssignop n0 = new ASubAssignop(t0);
             nodes.Add(n0);
@@ -430,7 +430,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New566()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TAssignMul t0 = (TAssignMul) node1[0];
             AMulAssignop n0 = new AMulAssignop(t0);
             nodes.Add(n0);
@@ -440,7 +440,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New567()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TAssignDiv t0 = (TAssignDiv) node1[0];
             ADivAssignop n0 = new ADivAssignop(t0);
             nodes.Add(n0);
@@ -450,7 +450,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New568()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TAssignMod t0 = (TAssignMod) node1[0];
             AModAssignop n0 = new AModAssignop(t0);
             nodes.Add(n0);
@@ -464,7 +464,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New569()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             TypedList l0 = new TypedList();
             TypedList l1 = (TypedList) node1[0];
             if(l1 != null) {
@@ -479,7 +479,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New570()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node1 = Pop();
             PLvalue p0 = (PLvalue) node1[0];
             nodes.Add(p0);
             return nodes;
@@ -492,9 +492,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New571()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             PExp p0 = (PExp) node1[0];
             TDot t0 = (TDot) node2[0];
             ADotDotType n0 = new ADotDotType(t0);
@@ -511,9 +511,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New572()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             PLvalue p0 = (PLvalue) node1[0];
             ALvalueExp n0 = new ALvalueExp(p0);
             TDot t0 = (TDot) node2[0];
@@ -531,11 +531,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New573()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node5 = (ArrayList) Pop();
-            ArrayList node4 = (ArrayList) Pop();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node5 = Pop();
+            ArrayList node4 = Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             TIdentifier t0 = (TIdentifier) node3[0];
             AFieldLvalue n0 = new AFieldLvalue(t0);
             ALvalueExp n1 = new ALvalueExp(n0);
@@ -554,11 +554,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New574()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node5 = (ArrayList) Pop();
-            ArrayList node4 = (ArrayList) Pop();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node5 = Pop();
+            ArrayList node4 = Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             TIdentifier t0 = (TIdentifier) node3[0];
             AStructFieldLvalue n0 = new AStructFieldLvalue(t0);
             ALvalueExp n1 = new ALvalueExp(n0);
@@ -573,9 +573,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         private ArrayList New575()
         {
             ArrayList nodes = new ArrayList();
-            ArrayList node3 = (ArrayList) Pop();
-            ArrayList node2 = (ArrayList) Pop();
-            ArrayList node1 = (ArrayList) Pop();
+            ArrayList node3 = Pop();
+            ArrayList node2 = Pop();
+            ArrayList node1 = Pop();
             PLvalue p0 = (PLvalue) node1[0];
             ALvalueExp n0 = new ALvalueExp(p0);
             TDot t0 = (TDot) node2[0];

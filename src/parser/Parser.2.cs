@@ -19,8 +19,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
 			// Pop order must mirror push order. Swapping these two pops would cast the block to
 			// TActions and throw InvalidCastException.
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TActions node1 = (Galaxy_Editor_2.Compiler.Generated.node.TActions) nodelist1[0];
 			Generated.node.PBlock node2 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock) nodelist2[0];
@@ -40,9 +40,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
 
 			// The parameter list is copied into a new TypedList so the declaration node gets its
 			// own list. A null entry leaves the list empty instead of failing.
@@ -55,7 +55,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			}
 			Generated.node.PBlock node4 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock) nodelist4[0];
 
-			Generated.node.AInitializerDecl node1 = new Galaxy_Editor_2.Compiler.Generated.node.AInitializerDecl((Galaxy_Editor_2.Compiler.Generated.node.TInitializer) node2, list1, (Galaxy_Editor_2.Compiler.Generated.node.PBlock) node4);
+			Generated.node.AInitializerDecl node1 = new Galaxy_Editor_2.Compiler.Generated.node.AInitializerDecl(node2, list1, node4);
 
 			nodes.Add(node1);
 			return nodes;
@@ -83,9 +83,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
 
 			TypedList list1 = new TypedList();
 			Generated.node.TypedList node3 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist3[0];
@@ -120,7 +120,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist2 = (ArrayList) (Pop());
+			ArrayList nodelist2 = Pop();
 
 			TypedList list1 = new TypedList();
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist2[0];
@@ -141,7 +141,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist2 = (ArrayList) (Pop());
+			ArrayList nodelist2 = Pop();
 
 			TypedList list1 = new TypedList();
 			Generated.node.PInitializerParam node2 = (Galaxy_Editor_2.Compiler.Generated.node.PInitializerParam) nodelist2[0];
@@ -162,8 +162,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
 
 			TypedList list1 = new TypedList();
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist2[0];
@@ -189,9 +189,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
 
 			TypedList list1 = new TypedList();
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist2[0];
@@ -220,16 +220,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TLibraryName node1 = (Galaxy_Editor_2.Compiler.Generated.node.TLibraryName) nodelist1[0];
 			// The literal comes from nodelist3, not nodelist2, even though the local is named
 			// node2.
 			Generated.node.TStringLiteral node2 = (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) nodelist3[0];
 
-			Generated.node.ALibraryNameInitializerParam node0 = new Galaxy_Editor_2.Compiler.Generated.node.ALibraryNameInitializerParam((Galaxy_Editor_2.Compiler.Generated.node.TLibraryName) node1, (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) node2);
+			Generated.node.ALibraryNameInitializerParam node0 = new Galaxy_Editor_2.Compiler.Generated.node.ALibraryNameInitializerParam(node1, node2);
 
 			nodes.Add(node0);
 			return nodes;
@@ -239,14 +239,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TLibraryVersion node1 = (Galaxy_Editor_2.Compiler.Generated.node.TLibraryVersion) nodelist1[0];
 			Generated.node.TStringLiteral node2 = (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) nodelist3[0];
 
-			Generated.node.ALibraryVersionInitializerParam node0 = new Galaxy_Editor_2.Compiler.Generated.node.ALibraryVersionInitializerParam((Galaxy_Editor_2.Compiler.Generated.node.TLibraryVersion) node1, (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) node2);
+			Generated.node.ALibraryVersionInitializerParam node0 = new Galaxy_Editor_2.Compiler.Generated.node.ALibraryVersionInitializerParam(node1, node2);
 
 			nodes.Add(node0);
 			return nodes;
@@ -256,14 +256,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TSupportedVersions node1 = (Galaxy_Editor_2.Compiler.Generated.node.TSupportedVersions) nodelist1[0];
 			Generated.node.TStringLiteral node2 = (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) nodelist3[0];
 
-			Generated.node.ASupportedVersionsInitializerParam node0 = new Galaxy_Editor_2.Compiler.Generated.node.ASupportedVersionsInitializerParam((Galaxy_Editor_2.Compiler.Generated.node.TSupportedVersions) node1, (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) node2);
+			Generated.node.ASupportedVersionsInitializerParam node0 = new Galaxy_Editor_2.Compiler.Generated.node.ASupportedVersionsInitializerParam(node1, node2);
 
 			nodes.Add(node0);
 			return nodes;
@@ -273,14 +273,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TRequiredLibraries node1 = (Galaxy_Editor_2.Compiler.Generated.node.TRequiredLibraries) nodelist1[0];
 			Generated.node.TStringLiteral node2 = (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) nodelist3[0];
 
-			Generated.node.ARequiredLibrariesInitializerParam node0 = new Galaxy_Editor_2.Compiler.Generated.node.ARequiredLibrariesInitializerParam((Galaxy_Editor_2.Compiler.Generated.node.TRequiredLibraries) node1, (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) node2);
+			Generated.node.ARequiredLibrariesInitializerParam node0 = new Galaxy_Editor_2.Compiler.Generated.node.ARequiredLibrariesInitializerParam(node1, node2);
 
 			nodes.Add(node0);
 			return nodes;
@@ -294,13 +294,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TInclude node1 = (Galaxy_Editor_2.Compiler.Generated.node.TInclude) nodelist1[0];
 			Generated.node.TStringLiteral node2 = (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) nodelist2[0];
 
-			Generated.node.AIncludeDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AIncludeDecl((Galaxy_Editor_2.Compiler.Generated.node.TInclude) node1, (Galaxy_Editor_2.Compiler.Generated.node.TStringLiteral) node2);
+			Generated.node.AIncludeDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AIncludeDecl(node1, node2);
 
 			nodes.Add(node0);
 			return nodes;
@@ -315,11 +315,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			// The identifier is the third symbol and the list after it is the fourth. In the
 			// longer variants these indices move by one, so each method uses its own positions.
@@ -346,7 +346,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
 			// The argument order follows the AStructDecl constructor, not source order: the
 			// visibility modifier comes first, even though it was popped last.
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node3, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) null, (Galaxy_Editor_2.Compiler.Generated.node.PExp) null, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node4, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) null, listOut1);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node3, null, null, null, node4, node1, list1, null, listOut1);
 
 			nodes.Add(node0);
 			return nodes;
@@ -360,12 +360,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist6 = (ArrayList) (Pop());
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist6 = Pop();
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TIdentifier node1 = (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) nodelist4[0];
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist5[0];
@@ -384,7 +384,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 				listOut1.AddAll(node6);
 			}
 
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node4, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) null, (Galaxy_Editor_2.Compiler.Generated.node.PExp) node3, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node5, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) null, listOut1);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node4, null, node3, null, node5, node1, list1, null, listOut1);
 
 			nodes.Add(node0);
 			return nodes;
@@ -398,12 +398,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist6 = (ArrayList) (Pop());
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist6 = Pop();
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TIdentifier node1 = (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) nodelist3[0];
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist4[0];
@@ -422,7 +422,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 				listOut1.AddAll(node6);
 			}
 
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node4, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) null, (Galaxy_Editor_2.Compiler.Generated.node.PExp) null, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node5, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) node3, listOut1);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node4, null, null, null, node5, node1, list1, node3, listOut1);
 
 			nodes.Add(node0);
 			return nodes;
@@ -436,13 +436,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist7 = (ArrayList) (Pop());
-			ArrayList nodelist6 = (ArrayList) (Pop());
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist7 = Pop();
+			ArrayList nodelist6 = Pop();
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TIdentifier node1 = (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) nodelist4[0];
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist5[0];
@@ -462,7 +462,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 				listOut1.AddAll(node7);
 			}
 
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node5, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) null, (Galaxy_Editor_2.Compiler.Generated.node.PExp) node4, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node6, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) node3, listOut1);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node5, null, node4, null, node6, node1, list1, node3, listOut1);
 
 			nodes.Add(node0);
 			return nodes;
@@ -476,12 +476,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist6 = (ArrayList) (Pop());
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist6 = Pop();
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TIdentifier node1 = (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) nodelist3[0];
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist4[0];
@@ -499,7 +499,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 				listOut1.AddAll(node6);
 			}
 
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node3, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) null, (Galaxy_Editor_2.Compiler.Generated.node.PExp) null, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node4, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) null, listOut1);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node3, null, null, null, node4, node1, list1, null, listOut1);
 
 			nodes.Add(node0);
 			return nodes;
@@ -513,13 +513,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist7 = (ArrayList) (Pop());
-			ArrayList nodelist6 = (ArrayList) (Pop());
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist7 = Pop();
+			ArrayList nodelist6 = Pop();
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TIdentifier node1 = (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) nodelist4[0];
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist5[0];
@@ -538,7 +538,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 				listOut1.AddAll(node7);
 			}
 
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node4, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) null, (Galaxy_Editor_2.Compiler.Generated.node.PExp) node3, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node5, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) null, listOut1);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node4, null, node3, null, node5, node1, list1, null, listOut1);
 
 			nodes.Add(node0);
 			return nodes;
@@ -552,13 +552,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist7 = (ArrayList) (Pop());
-			ArrayList nodelist6 = (ArrayList) (Pop());
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist7 = Pop();
+			ArrayList nodelist6 = Pop();
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TIdentifier node1 = (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) nodelist3[0];
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist4[0];
@@ -577,7 +577,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 				listOut1.AddAll(node7);
 			}
 
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node4, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) null, (Galaxy_Editor_2.Compiler.Generated.node.PExp) null, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node5, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) node3, listOut1);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node4, null, null, null, node5, node1, list1, node3, listOut1);
 
 			nodes.Add(node0);
 			return nodes;
@@ -591,14 +591,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist8 = (ArrayList) (Pop());
-			ArrayList nodelist7 = (ArrayList) (Pop());
-			ArrayList nodelist6 = (ArrayList) (Pop());
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist8 = Pop();
+			ArrayList nodelist7 = Pop();
+			ArrayList nodelist6 = Pop();
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TIdentifier node1 = (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) nodelist4[0];
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist5[0];
@@ -618,7 +618,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 				listOut1.AddAll(node8);
 			}
 
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node5, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) null, (Galaxy_Editor_2.Compiler.Generated.node.PExp) node4, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node6, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) node3, listOut1);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node5, null, node4, null, node6, node1, list1, node3, listOut1);
 
 			nodes.Add(node0);
 			return nodes;
@@ -632,8 +632,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
 
 			Generated.node.PType node1 = (Galaxy_Editor_2.Compiler.Generated.node.PType) nodelist3[0];
 
@@ -649,11 +649,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 			ArrayList nodes = new ArrayList();
 
-			ArrayList nodelist5 = (ArrayList) (Pop());
-			ArrayList nodelist4 = (ArrayList) (Pop());
-			ArrayList nodelist3 = (ArrayList) (Pop());
-			ArrayList nodelist2 = (ArrayList) (Pop());
-			ArrayList nodelist1 = (ArrayList) (Pop());
+			ArrayList nodelist5 = Pop();
+			ArrayList nodelist4 = Pop();
+			ArrayList nodelist3 = Pop();
+			ArrayList nodelist2 = Pop();
+			ArrayList nodelist1 = Pop();
 
 			Generated.node.TIdentifier node1 = (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) nodelist3[0];
 			Generated.node.TypedList node2 = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) nodelist4[0];
@@ -674,7 +674,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 				list2.AddAll(node6);
 			}
 
-			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) node3, (Galaxy_Editor_2.Compiler.Generated.node.TClassToken) node4, (Galaxy_Editor_2.Compiler.Generated.node.PExp) null, (Galaxy_Editor_2.Compiler.Generated.node.TIntegerLiteral) null, (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) node5, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier) node1, list1, (Galaxy_Editor_2.Compiler.Generated.node.PType) null, list2);
+			Generated.node.AStructDecl node0 = new Galaxy_Editor_2.Compiler.Generated.node.AStructDecl(node3, node4, null, null, node5, node1, list1, null, list2);
 
 			nodes.Add(node0);
 			return nodes;

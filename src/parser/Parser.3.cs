@@ -16,12 +16,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       // Pops come off the top of the stack, so nodeArrayList1 holds the last symbol of the matched
       // rule and nodeArrayList6 the first. Every builder in this file relies on that reverse order
       // when it picks out pieces.
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList6 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
+      ArrayList nodeArrayList5 = this.Pop();
+      ArrayList nodeArrayList6 = this.Pop();
       TypedList typedList1 = new TypedList();
       TypedList typedList2 = new TypedList();
       PVisibilityModifier pvisibilityModifier = (PVisibilityModifier) nodeArrayList6[0];
@@ -36,15 +36,15 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       // Lists are copied into fresh TypedLists rather than handed over, so the node never shares
       // the popped list object. A null list is skipped and leaves the copy empty.
       if (typedList3 != null)
-        typedList1.AddAll((IList) typedList3);
+        typedList1.AddAll(typedList3);
       TypedList typedList4 = (TypedList) nodeArrayList1[0];
       if (typedList4 != null)
-        typedList2.AddAll((IList) typedList4);
+        typedList2.AddAll(typedList4);
       // The integer-literal slot is always null in every struct form here. The expression and type
       // slots are null only when the rule has no such piece, so the nine constructor arguments
       // must keep this exact order.
-      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, pexp, (TIntegerLiteral) null, trBrace1, tidentifier1, (IList) typedList1, (PType) null, (IList) typedList2);
-      nodeList.Add((object) aStructDecl);
+      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, pexp, null, trBrace1, tidentifier1, typedList1, null, typedList2);
+      nodeList.Add(aStructDecl);
       return nodeList;
     }
 
@@ -55,12 +55,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New111()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList6 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
+      ArrayList nodeArrayList5 = this.Pop();
+      ArrayList nodeArrayList6 = this.Pop();
       TypedList typedList1 = new TypedList();
       TypedList typedList2 = new TypedList();
       PVisibilityModifier pvisibilityModifier = (PVisibilityModifier) nodeArrayList6[0];
@@ -69,13 +69,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       TIdentifier tidentifier1 = (TIdentifier) nodeArrayList4[0];
       TypedList typedList3 = (TypedList) nodeArrayList3[0];
       if (typedList3 != null)
-        typedList1.AddAll((IList) typedList3);
+        typedList1.AddAll(typedList3);
       PType pType = (PType) nodeArrayList2[0];
       TypedList typedList4 = (TypedList) nodeArrayList1[0];
       if (typedList4 != null)
-        typedList2.AddAll((IList) typedList4);
-      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, (PExp) null, (TIntegerLiteral) null, trBrace1, tidentifier1, (IList) typedList1, pType, (IList) typedList2);
-      nodeList.Add((object) aStructDecl);
+        typedList2.AddAll(typedList4);
+      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, null, null, trBrace1, tidentifier1, typedList1, pType, typedList2);
+      nodeList.Add(aStructDecl);
       return nodeList;
     }
 
@@ -86,13 +86,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New112()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList7 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
+      ArrayList nodeArrayList5 = this.Pop();
+      ArrayList nodeArrayList6 = this.Pop();
+      ArrayList nodeArrayList7 = this.Pop();
       TypedList typedList1 = new TypedList();
       TypedList typedList2 = new TypedList();
       PVisibilityModifier pvisibilityModifier = (PVisibilityModifier) nodeArrayList7[0];
@@ -102,13 +102,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       TIdentifier tidentifier1 = (TIdentifier) nodeArrayList4[0];
       TypedList typedList3 = (TypedList) nodeArrayList3[0];
       if (typedList3 != null)
-        typedList1.AddAll((IList) typedList3);
+        typedList1.AddAll(typedList3);
       PType pType = (PType) nodeArrayList2[0];
       TypedList typedList4 = (TypedList) nodeArrayList1[0];
       if (typedList4 != null)
-        typedList2.AddAll((IList) typedList4);
-      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, pexp, (TIntegerLiteral) null, trBrace1, tidentifier1, (IList) typedList1, pType, (IList) typedList2);
-      nodeList.Add((object) aStructDecl);
+        typedList2.AddAll(typedList4);
+      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, pexp, null, trBrace1, tidentifier1, typedList1, pType, typedList2);
+      nodeList.Add(aStructDecl);
       return nodeList;
     }
 
@@ -120,12 +120,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New113()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList6 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
+      ArrayList nodeArrayList5 = this.Pop();
+      ArrayList nodeArrayList6 = this.Pop();
       TypedList typedList1 = new TypedList();
       TypedList typedList2 = new TypedList();
       PVisibilityModifier pvisibilityModifier = (PVisibilityModifier) nodeArrayList6[0];
@@ -136,12 +136,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       TIdentifier tidentifier1 = (TIdentifier) nodeArrayList4[0];
       TypedList typedList3 = (TypedList) nodeArrayList3[0];
       if (typedList3 != null)
-        typedList1.AddAll((IList) typedList3);
+        typedList1.AddAll(typedList3);
       TypedList typedList4 = (TypedList) nodeArrayList2[0];
       if (typedList4 != null)
-        typedList2.AddAll((IList) typedList4);
-      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, (PExp) null, (TIntegerLiteral) null, trBrace1, tidentifier1, (IList) typedList1, (PType) null, (IList) typedList2);
-      nodeList.Add((object) aStructDecl);
+        typedList2.AddAll(typedList4);
+      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, null, null, trBrace1, tidentifier1, typedList1, null, typedList2);
+      nodeList.Add(aStructDecl);
       return nodeList;
     }
 
@@ -152,13 +152,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New114()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList7 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
+      ArrayList nodeArrayList5 = this.Pop();
+      ArrayList nodeArrayList6 = this.Pop();
+      ArrayList nodeArrayList7 = this.Pop();
       TypedList typedList1 = new TypedList();
       TypedList typedList2 = new TypedList();
       PVisibilityModifier pvisibilityModifier = (PVisibilityModifier) nodeArrayList7[0];
@@ -168,12 +168,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       TIdentifier tidentifier1 = (TIdentifier) nodeArrayList4[0];
       TypedList typedList3 = (TypedList) nodeArrayList3[0];
       if (typedList3 != null)
-        typedList1.AddAll((IList) typedList3);
+        typedList1.AddAll(typedList3);
       TypedList typedList4 = (TypedList) nodeArrayList2[0];
       if (typedList4 != null)
-        typedList2.AddAll((IList) typedList4);
-      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, pexp, (TIntegerLiteral) null, trBrace1, tidentifier1, (IList) typedList1, (PType) null, (IList) typedList2);
-      nodeList.Add((object) aStructDecl);
+        typedList2.AddAll(typedList4);
+      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, pexp, null, trBrace1, tidentifier1, typedList1, null, typedList2);
+      nodeList.Add(aStructDecl);
       return nodeList;
     }
 
@@ -184,13 +184,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New115()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList7 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
+      ArrayList nodeArrayList5 = this.Pop();
+      ArrayList nodeArrayList6 = this.Pop();
+      ArrayList nodeArrayList7 = this.Pop();
       TypedList typedList1 = new TypedList();
       TypedList typedList2 = new TypedList();
       PVisibilityModifier pvisibilityModifier = (PVisibilityModifier) nodeArrayList7[0];
@@ -199,13 +199,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       TIdentifier tidentifier1 = (TIdentifier) nodeArrayList5[0];
       TypedList typedList3 = (TypedList) nodeArrayList4[0];
       if (typedList3 != null)
-        typedList1.AddAll((IList) typedList3);
+        typedList1.AddAll(typedList3);
       PType pType = (PType) nodeArrayList3[0];
       TypedList typedList4 = (TypedList) nodeArrayList2[0];
       if (typedList4 != null)
-        typedList2.AddAll((IList) typedList4);
-      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, (PExp) null, (TIntegerLiteral) null, trBrace1, tidentifier1, (IList) typedList1, pType, (IList) typedList2);
-      nodeList.Add((object) aStructDecl);
+        typedList2.AddAll(typedList4);
+      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, null, null, trBrace1, tidentifier1, typedList1, pType, typedList2);
+      nodeList.Add(aStructDecl);
       return nodeList;
     }
 
@@ -216,14 +216,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New116()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList5 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList6 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList7 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList8 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
+      ArrayList nodeArrayList5 = this.Pop();
+      ArrayList nodeArrayList6 = this.Pop();
+      ArrayList nodeArrayList7 = this.Pop();
+      ArrayList nodeArrayList8 = this.Pop();
       TypedList typedList1 = new TypedList();
       TypedList typedList2 = new TypedList();
       PVisibilityModifier pvisibilityModifier = (PVisibilityModifier) nodeArrayList8[0];
@@ -233,13 +233,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       TIdentifier tidentifier1 = (TIdentifier) nodeArrayList5[0];
       TypedList typedList3 = (TypedList) nodeArrayList4[0];
       if (typedList3 != null)
-        typedList1.AddAll((IList) typedList3);
+        typedList1.AddAll(typedList3);
       PType pType = (PType) nodeArrayList3[0];
       TypedList typedList4 = (TypedList) nodeArrayList2[0];
       if (typedList4 != null)
-        typedList2.AddAll((IList) typedList4);
-      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, pexp, (TIntegerLiteral) null, trBrace1, tidentifier1, (IList) typedList1, pType, (IList) typedList2);
-      nodeList.Add((object) aStructDecl);
+        typedList2.AddAll(typedList4);
+      AStructDecl aStructDecl = new AStructDecl(pvisibilityModifier, tclassToken, pexp, null, trBrace1, tidentifier1, typedList1, pType, typedList2);
+      nodeList.Add(aStructDecl);
       return nodeList;
     }
 
@@ -251,7 +251,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     {
       ArrayList nodeList = new ArrayList();
       TypedList typedList = new TypedList();
-      nodeList.Add((object) typedList);
+      nodeList.Add(typedList);
       return nodeList;
     }
 
@@ -262,14 +262,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New118()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
       TypedList typedList = new TypedList();
       TypedList list = (TypedList) nodeArrayList2[0];
       if (list != null)
-        typedList.AddAll((IList) list);
-      nodeList.Add((object) typedList);
+        typedList.AddAll(list);
+      nodeList.Add(typedList);
       return nodeList;
     }
 
@@ -280,12 +280,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New119()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
       TypedList typedList = new TypedList();
       TIdentifier tidentifier = (TIdentifier) nodeArrayList1[0];
       if (tidentifier != null)
-        typedList.Add((Node) tidentifier);
-      nodeList.Add((object) typedList);
+        typedList.Add(tidentifier);
+      nodeList.Add(typedList);
       return nodeList;
     }
 
@@ -297,19 +297,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New120()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
       TypedList typedList = new TypedList();
       // The earlier list comes from the deepest pop, nodeArrayList3, and the new identifier from
       // the top, nodeArrayList1.
       TypedList list = (TypedList) nodeArrayList3[0];
       TIdentifier tidentifier = (TIdentifier) nodeArrayList1[0];
       if (list != null)
-        typedList.AddAll((IList) list);
+        typedList.AddAll(list);
       if (tidentifier != null)
-        typedList.Add((Node) tidentifier);
-      nodeList.Add((object) typedList);
+        typedList.Add(tidentifier);
+      nodeList.Add(typedList);
       return nodeList;
     }
 
@@ -320,20 +320,20 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New121()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
       TypedList typedList1 = new TypedList();
       TEnrichment tenrichment = (TEnrichment) nodeArrayList3[0];
       TRBrace trBrace = (TRBrace) nodeArrayList1[1];
       PType ptype = (PType) nodeArrayList2[0];
       TypedList typedList2 = (TypedList) nodeArrayList1[0];
       if (typedList2 != null)
-        typedList1.AddAll((IList) typedList2);
+        typedList1.AddAll(typedList2);
       // The enrichment constructor takes the expression before the brace and the type after it.
       // This is a different order from the order the pieces were popped.
-      AEnrichmentDecl aenrichmentDecl = new AEnrichmentDecl(tenrichment, (PExp) null, (TIntegerLiteral) null, trBrace, ptype, (IList) typedList1);
-      nodeList.Add((object) aenrichmentDecl);
+      AEnrichmentDecl aenrichmentDecl = new AEnrichmentDecl(tenrichment, null, null, trBrace, ptype, typedList1);
+      nodeList.Add(aenrichmentDecl);
       return nodeList;
     }
 
@@ -343,10 +343,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New122()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
       TypedList typedList1 = new TypedList();
       TEnrichment tenrichment = (TEnrichment) nodeArrayList4[0];
       PExp pexp = (PExp) nodeArrayList3[0];
@@ -354,9 +354,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       PType ptype = (PType) nodeArrayList2[0];
       TypedList typedList2 = (TypedList) nodeArrayList1[0];
       if (typedList2 != null)
-        typedList1.AddAll((IList) typedList2);
-      AEnrichmentDecl aenrichmentDecl = new AEnrichmentDecl(tenrichment, pexp, (TIntegerLiteral) null, trBrace, ptype, (IList) typedList1);
-      nodeList.Add((object) aenrichmentDecl);
+        typedList1.AddAll(typedList2);
+      AEnrichmentDecl aenrichmentDecl = new AEnrichmentDecl(tenrichment, pexp, null, trBrace, ptype, typedList1);
+      nodeList.Add(aenrichmentDecl);
       return nodeList;
     }
 
@@ -367,19 +367,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New123()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
       TypedList typedList1 = new TypedList();
       TEnrichment tenrichment = (TEnrichment) nodeArrayList4[0];
       TRBrace trBrace = (TRBrace) nodeArrayList2[1];
       PType ptype = (PType) nodeArrayList3[0];
       TypedList typedList2 = (TypedList) nodeArrayList2[0];
       if (typedList2 != null)
-        typedList1.AddAll((IList) typedList2);
-      AEnrichmentDecl aenrichmentDecl = new AEnrichmentDecl(tenrichment, (PExp) null, (TIntegerLiteral) null, trBrace, ptype, (IList) typedList1);
-      nodeList.Add((object) aenrichmentDecl);
+        typedList1.AddAll(typedList2);
+      AEnrichmentDecl aenrichmentDecl = new AEnrichmentDecl(tenrichment, null, null, trBrace, ptype, typedList1);
+      nodeList.Add(aenrichmentDecl);
       return nodeList;
     }
 
@@ -389,11 +389,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New124()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList4 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList5 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      ArrayList nodeArrayList4 = this.Pop();
+      ArrayList nodeArrayList5 = this.Pop();
       TypedList typedList1 = new TypedList();
       TEnrichment tenrichment = (TEnrichment) nodeArrayList5[0];
       PExp pexp = (PExp) nodeArrayList4[0];
@@ -401,9 +401,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
       PType ptype = (PType) nodeArrayList3[0];
       TypedList typedList2 = (TypedList) nodeArrayList2[0];
       if (typedList2 != null)
-        typedList1.AddAll((IList) typedList2);
-      AEnrichmentDecl aenrichmentDecl = new AEnrichmentDecl(tenrichment, pexp, (TIntegerLiteral) null, trBrace, ptype, (IList) typedList1);
-      nodeList.Add((object) aenrichmentDecl);
+        typedList1.AddAll(typedList2);
+      AEnrichmentDecl aenrichmentDecl = new AEnrichmentDecl(tenrichment, pexp, null, trBrace, ptype, typedList1);
+      nodeList.Add(aenrichmentDecl);
       return nodeList;
     }
 
@@ -414,13 +414,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New125()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
       TypedList typedList = new TypedList();
       // The closing brace is the last symbol of the rule, so it comes from the first pop.
       TRBrace trBrace = (TRBrace) nodeArrayList1[0];
-      nodeList.Add((object) typedList);
-      nodeList.Add((object) trBrace);
+      nodeList.Add(typedList);
+      nodeList.Add(trBrace);
       return nodeList;
     }
 
@@ -431,16 +431,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New126()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
       TypedList typedList = new TypedList();
       TypedList list = (TypedList) nodeArrayList2[0];
       if (list != null)
-        typedList.AddAll((IList) list);
+        typedList.AddAll(list);
       TRBrace trBrace = (TRBrace) nodeArrayList1[0];
-      nodeList.Add((object) typedList);
-      nodeList.Add((object) trBrace);
+      nodeList.Add(typedList);
+      nodeList.Add(trBrace);
       return nodeList;
     }
 
@@ -451,36 +451,36 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New127()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      Node node = (Node) (PDecl) nodeArrayList1[0];
-      nodeList.Add((object) node);
+      ArrayList nodeArrayList1 = this.Pop();
+      Node node = (PDecl) nodeArrayList1[0];
+      nodeList.Add(node);
       return nodeList;
     }
 
     ArrayList New128()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      Node node = (Node) (PDecl) nodeArrayList1[0];
-      nodeList.Add((object) node);
+      ArrayList nodeArrayList1 = this.Pop();
+      Node node = (PDecl) nodeArrayList1[0];
+      nodeList.Add(node);
       return nodeList;
     }
 
     ArrayList New129()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      Node node = (Node) (PDecl) nodeArrayList1[0];
-      nodeList.Add((object) node);
+      ArrayList nodeArrayList1 = this.Pop();
+      Node node = (PDecl) nodeArrayList1[0];
+      nodeList.Add(node);
       return nodeList;
     }
 
     ArrayList New130()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      Node node = (Node) (PDecl) nodeArrayList1[0];
-      nodeList.Add((object) node);
+      ArrayList nodeArrayList1 = this.Pop();
+      Node node = (PDecl) nodeArrayList1[0];
+      nodeList.Add(node);
       return nodeList;
     }
 
@@ -490,11 +490,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New131()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
-      Node node = (Node) (PExp) nodeArrayList2[0];
-      nodeList.Add((object) node);
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
+      Node node = (PExp) nodeArrayList2[0];
+      nodeList.Add(node);
       return nodeList;
     }
 
@@ -504,12 +504,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New132()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
       TypedList typedList = new TypedList();
       TRBrace trBrace = (TRBrace) nodeArrayList1[0];
-      nodeList.Add((object) typedList);
-      nodeList.Add((object) trBrace);
+      nodeList.Add(typedList);
+      nodeList.Add(trBrace);
       return nodeList;
     }
 
@@ -519,16 +519,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New133()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList3 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
+      ArrayList nodeArrayList3 = this.Pop();
       TypedList typedList = new TypedList();
       TypedList list = (TypedList) nodeArrayList2[0];
       if (list != null)
-        typedList.AddAll((IList) list);
+        typedList.AddAll(list);
       TRBrace trBrace = (TRBrace) nodeArrayList1[0];
-      nodeList.Add((object) typedList);
-      nodeList.Add((object) trBrace);
+      nodeList.Add(typedList);
+      nodeList.Add(trBrace);
       return nodeList;
     }
 
@@ -538,12 +538,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New134()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
       TypedList typedList = new TypedList();
       PLocalDecl plocalDecl = (PLocalDecl) nodeArrayList1[0];
       if (plocalDecl != null)
-        typedList.Add((Node) plocalDecl);
-      nodeList.Add((object) typedList);
+        typedList.Add(plocalDecl);
+      nodeList.Add(typedList);
       return nodeList;
     }
 
@@ -554,16 +554,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
     ArrayList New135()
     {
       ArrayList nodeList = new ArrayList();
-      ArrayList nodeArrayList1 = (ArrayList) this.Pop();
-      ArrayList nodeArrayList2 = (ArrayList) this.Pop();
+      ArrayList nodeArrayList1 = this.Pop();
+      ArrayList nodeArrayList2 = this.Pop();
       TypedList typedList = new TypedList();
       TypedList list = (TypedList) nodeArrayList2[0];
       PLocalDecl plocalDecl = (PLocalDecl) nodeArrayList1[0];
       if (list != null)
-        typedList.AddAll((IList) list);
+        typedList.AddAll(list);
       if (plocalDecl != null)
-        typedList.Add((Node) plocalDecl);
-      nodeList.Add((object) typedList);
+        typedList.Add(plocalDecl);
+      nodeList.Add(typedList);
       return nodeList;
     }
   }

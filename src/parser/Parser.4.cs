@@ -14,10 +14,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             ArrayList nodeList = new ArrayList();
             // All popped entries must be removed, even the unread one. Skipping a Pop would leave
             // a stale entry and shift every later reduction.
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule4[0];
             PType pType = (PType)nodeRule3[0];
             TIdentifier tIdentifier = (TIdentifier)nodeRule2[0];
@@ -34,11 +34,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // The rule has five symbols. Adding the static keyword pushes the visibility modifier
             // one slot deeper, to nodeRule5.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule5[0];
             TStatic tStatic = (TStatic)nodeRule4[0];
             PType pType = (PType)nodeRule3[0];
@@ -52,11 +52,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // This rule matches New137 except that the fourth-from-last symbol is the const
             // keyword instead of static, so that token fills the const slot.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule5[0];
             TConst tConst = (TConst)nodeRule4[0];
             PType pType = (PType)nodeRule3[0];
@@ -70,12 +70,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // Six symbols, with static and then const after the visibility modifier. The casts fix
             // that order: with const before static, the casts to TStatic and TConst would throw.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
-            ArrayList nodeRule6 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
+            ArrayList nodeRule6 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule6[0];
             TStatic tStatic = (TStatic)nodeRule5[0];
             TConst tConst = (TConst)nodeRule4[0];
@@ -91,11 +91,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // one slot deeper than in New136, so the offsets differ from the uninitialized rule of
             // the same modifiers.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule5[0];
             PType pType = (PType)nodeRule4[0];
             TIdentifier tIdentifier = (TIdentifier)nodeRule3[0];
@@ -109,12 +109,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New141() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
-            ArrayList nodeRule6 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
+            ArrayList nodeRule6 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule6[0];
             TStatic tStatic = (TStatic)nodeRule5[0];
             PType pType = (PType)nodeRule4[0];
@@ -127,12 +127,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New142() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
-            ArrayList nodeRule6 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
+            ArrayList nodeRule6 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule6[0];
             TConst tConst = (TConst)nodeRule5[0];
             PType pType = (PType)nodeRule4[0];
@@ -147,13 +147,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // This is the longest local rule, with seven symbols. Visibility is at nodeRule7 and
             // the expression at nodeRule2, and the last popped entry is again ignored.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
-            ArrayList nodeRule6 = (ArrayList) Pop();
-            ArrayList nodeRule7 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
+            ArrayList nodeRule6 = Pop();
+            ArrayList nodeRule7 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule7[0];
             TStatic tStatic = (TStatic)nodeRule6[0];
             TConst tConst = (TConst)nodeRule5[0];
@@ -169,7 +169,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // This is a single-symbol rule that wraps an already built declaration. Each of New144
             // to New147 is a separate alternative that reduces to the same node shape.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
             // Index 0 is assumed to hold a PDecl. A different node type there makes the cast throw
             // InvalidCastException.
             PDecl pDecl = (PDecl)nodeRule[0];
@@ -180,7 +180,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New145() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
             PDecl pDecl = (PDecl)nodeRule[0];
            ADeclLocalDecl pLocalDecl = new ADeclLocalDecl(pDecl);
             nodeList.Add(pLocalDecl);
@@ -189,7 +189,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New146() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
             PDecl pDecl = (PDecl)nodeRule[0];
            ADeclLocalDecl pLocalDecl = new ADeclLocalDecl(pDecl);
             nodeList.Add(pLocalDecl);
@@ -198,7 +198,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New147() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
             PDecl pDecl = (PDecl)nodeRule[0];
            ADeclLocalDecl pLocalDecl = new ADeclLocalDecl(pDecl);
             nodeList.Add(pLocalDecl);
@@ -209,10 +209,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // Field declarations use the same stack layout as locals with the same modifiers.
             // AFieldDecl has only static and const slots, so there are no extra null arguments.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule4[0];
             PType pType = (PType)nodeRule3[0];
             TIdentifier tIdentifier = (TIdentifier)nodeRule2[0];
@@ -224,11 +224,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New149() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule5[0];
             TStatic tStatic = (TStatic)nodeRule4[0];
             PType pType = (PType)nodeRule3[0];
@@ -241,11 +241,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New150() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule5[0];
             TConst tConst = (TConst)nodeRule4[0];
             PType pType = (PType)nodeRule3[0];
@@ -258,12 +258,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New151() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
-            ArrayList nodeRule6 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
+            ArrayList nodeRule6 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule6[0];
             TStatic tStatic = (TStatic)nodeRule5[0];
             TConst tConst = (TConst)nodeRule4[0];
@@ -280,11 +280,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // This is the initialized field form. The expression is at nodeRule2, so the
             // identifier moves to nodeRule3 and the type to nodeRule4.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule5[0];
             PType pType = (PType)nodeRule4[0];
             TIdentifier tIdentifier = (TIdentifier)nodeRule3[0];
@@ -296,12 +296,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New153() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
-            ArrayList nodeRule6 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
+            ArrayList nodeRule6 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule6[0];
             TStatic tStatic = (TStatic)nodeRule5[0];
             PType pType = (PType)nodeRule4[0];
@@ -314,12 +314,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New154() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
-            ArrayList nodeRule6 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
+            ArrayList nodeRule6 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule6[0];
             TConst tConst = (TConst)nodeRule5[0];
             PType pType = (PType)nodeRule4[0];
@@ -334,13 +334,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // This is the field form with every modifier and an initializer, so it has seven
             // symbols and visibility at nodeRule7.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
-            ArrayList nodeRule6 = (ArrayList) Pop();
-            ArrayList nodeRule7 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
+            ArrayList nodeRule6 = Pop();
+            ArrayList nodeRule7 = Pop();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule7[0];
             TStatic tStatic = (TStatic)nodeRule6[0];
             TConst tConst = (TConst)nodeRule5[0];
@@ -365,7 +365,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // The explicit public keyword is popped and discarded, because the node needs no
             // token. This gives the same result as the empty rule in New156.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
            APublicVisibilityModifier pPublicVisibilityModifier = new APublicVisibilityModifier();
             nodeList.Add(pPublicVisibilityModifier);
             return nodeList;
@@ -375,7 +375,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             ArrayList nodeList = new ArrayList();
             // The keyword entry is popped only to balance the stack, and the node is built without
             // a token.
-            ArrayList nodeRule = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
            APrivateVisibilityModifier pPrivateVisibilityModifier = new APrivateVisibilityModifier();
             nodeList.Add(pPrivateVisibilityModifier);
             return nodeList;
@@ -383,7 +383,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 
         private ArrayList New159() {
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
            AProtectedVisibilityModifier pProtectedVisibilityModifier = new AProtectedVisibilityModifier();
             nodeList.Add(pProtectedVisibilityModifier);
             return nodeList;
@@ -393,11 +393,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // Five symbols: visibility, void, identifier, parameter list and block. Unlike the
             // declaration rules, the last popped entry, the block, is used.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
             // A fresh list is always handed to the method node, so the parameter list it receives
             // is never null, even when the rule matched no parameters.
             TypedList listParameters = new TypedList();
@@ -425,11 +425,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // This has the same layout as New160, but the return type is already a PType node, so
             // no wrapping is needed.
             ArrayList nodeList = new ArrayList();
-            ArrayList nodeRule = (ArrayList) Pop();
-            ArrayList nodeRule2 = (ArrayList) Pop();
-            ArrayList nodeRule3 = (ArrayList) Pop();
-            ArrayList nodeRule4 = (ArrayList) Pop();
-            ArrayList nodeRule5 = (ArrayList) Pop();
+            ArrayList nodeRule = Pop();
+            ArrayList nodeRule2 = Pop();
+            ArrayList nodeRule3 = Pop();
+            ArrayList nodeRule4 = Pop();
+            ArrayList nodeRule5 = Pop();
             TypedList listParameters = new TypedList();
             PVisibilityModifier pVisibility = (PVisibilityModifier)nodeRule5[0];
             PType pType = (PType)nodeRule4[0];

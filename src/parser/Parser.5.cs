@@ -36,16 +36,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			// zero parameters instead of throwing.
 			if (typedList1 != null)
 			{
-				typedList.AddAll((System.Collections.ICollection) typedList1);
+				typedList.AddAll(typedList1);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock pblock = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Constructor slots run visibility, trigger, static, native, inline, delegate, type,
 			// name, parameters, body. Modifiers this form lacks are passed as null, and inline and
 			// delegate are null in every form here.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl amethoddecl = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl((Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier)pvisibilitymodifier, (Galaxy_Editor_2.Compiler.Generated.node.TTrigger)ttrigger, (Galaxy_Editor_2.Compiler.Generated.node.TStatic)null, (Galaxy_Editor_2.Compiler.Generated.node.TNative)null, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)avoidtype, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tidentifier1, (System.Collections.IList)typedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)pblock);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl amethoddecl = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(pvisibilitymodifier, ttrigger, null, null, null, null, avoidtype, tidentifier1, typedList, pblock);
 			// The result is returned as a one-element list, the same shape as each popped entry,
 			// so a later reduction can read it at index 0.
-			list.Add((object)amethoddecl);
+			list.Add(amethoddecl);
 			return list;
 		}
 
@@ -70,12 +70,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				nodeTypedList.AddAll((System.Collections.ICollection) l);
+				nodeTypedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode5 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Static and native are null because this form carries only the trigger modifier.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, (Galaxy_Editor_2.Compiler.Generated.node.TStatic)null, (Galaxy_Editor_2.Compiler.Generated.node.TNative)null, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode4, (System.Collections.IList)nodeTypedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode5);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, null, null, null, null, tnode3, tnode4, nodeTypedList, tnode5);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -101,13 +101,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				typedList.AddAll((System.Collections.ICollection) l);
+				typedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode5 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Trigger is null and static fills the third slot. Swapping the two would mark the
 			// method with the wrong modifier, since both are plain tokens passed by position.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, (Galaxy_Editor_2.Compiler.Generated.node.TTrigger)null, tnode2, (Galaxy_Editor_2.Compiler.Generated.node.TNative)null, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)avoidtype, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode4, (System.Collections.IList)typedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode5);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, null, tnode2, null, null, null, avoidtype, tnode4, typedList, tnode5);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -131,12 +131,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				nodeTypedList.AddAll((System.Collections.ICollection) l);
+				nodeTypedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode5 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Trigger and native are null; static is the only modifier set.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, (Galaxy_Editor_2.Compiler.Generated.node.TTrigger)null, tnode2, (Galaxy_Editor_2.Compiler.Generated.node.TNative)null, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode4, (System.Collections.IList)nodeTypedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode5);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, null, tnode2, null, null, null, tnode3, tnode4, nodeTypedList, tnode5);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -166,12 +166,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				typedList.AddAll((System.Collections.ICollection) l);
+				typedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode6 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Only native, inline and delegate are null here.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TNative)null, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)avoidtype, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode5, (System.Collections.IList)typedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode6);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, tnode3, null, null, null, avoidtype, tnode5, typedList, tnode6);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -198,12 +198,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				nodeTypedList.AddAll((System.Collections.ICollection) l);
+				nodeTypedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode6 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Trigger and static both set; native, inline and delegate null.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TNative)null, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)tnode4, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode5, (System.Collections.IList)nodeTypedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode6);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, tnode3, null, null, null, tnode4, tnode5, nodeTypedList, tnode6);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -228,12 +228,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				typedList.AddAll((System.Collections.ICollection) l);
+				typedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode5 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Native goes in the fourth slot, after nulls for trigger and static.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, (Galaxy_Editor_2.Compiler.Generated.node.TTrigger)null, (Galaxy_Editor_2.Compiler.Generated.node.TStatic)null, tnode2, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)avoidtype, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode4, (System.Collections.IList)typedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode5);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, null, null, tnode2, null, null, avoidtype, tnode4, typedList, tnode5);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -257,12 +257,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				nodeTypedList.AddAll((System.Collections.ICollection) l);
+				nodeTypedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode5 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Only the native modifier is set; trigger and static are null.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, (Galaxy_Editor_2.Compiler.Generated.node.TTrigger)null, (Galaxy_Editor_2.Compiler.Generated.node.TStatic)null, tnode2, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode4, (System.Collections.IList)nodeTypedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode5);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, null, null, tnode2, null, null, tnode3, tnode4, nodeTypedList, tnode5);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -290,13 +290,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				typedList.AddAll((System.Collections.ICollection) l);
+				typedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode6 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Static sits between trigger and native in the slot order, so it is null here while
 			// both neighbours are set.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, (Galaxy_Editor_2.Compiler.Generated.node.TStatic)null, tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)avoidtype, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode5, (System.Collections.IList)typedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode6);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, null, tnode3, null, null, avoidtype, tnode5, typedList, tnode6);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -322,12 +322,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				nodeTypedList.AddAll((System.Collections.ICollection) l);
+				nodeTypedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode6 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// The static slot stays null between the set trigger and native slots.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, (Galaxy_Editor_2.Compiler.Generated.node.TStatic)null, tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)tnode4, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode5, (System.Collections.IList)nodeTypedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode6);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, null, tnode3, null, null, tnode4, tnode5, nodeTypedList, tnode6);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -354,12 +354,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				typedList.AddAll((System.Collections.ICollection) l);
+				typedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode6 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Trigger is null in the second slot, with static and native in the third and fourth.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, (Galaxy_Editor_2.Compiler.Generated.node.TTrigger)null, tnode2, tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)avoidtype, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode5, (System.Collections.IList)typedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode6);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, null, tnode2, tnode3, null, null, avoidtype, tnode5, typedList, tnode6);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -385,12 +385,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				nodeTypedList.AddAll((System.Collections.ICollection) l);
+				nodeTypedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode6 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Trigger is null; static and native fill the third and fourth slots.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, (Galaxy_Editor_2.Compiler.Generated.node.TTrigger)null, tnode2, tnode3, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)tnode4, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode5, (System.Collections.IList)nodeTypedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode6);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, null, tnode2, tnode3, null, null, tnode4, tnode5, nodeTypedList, tnode6);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 
@@ -422,13 +422,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 			Galaxy_Editor_2.Compiler.Generated.node.TypedList l = (Galaxy_Editor_2.Compiler.Generated.node.TypedList)nodeArrayList2[0];
 			if (l != null)
 			{
-				typedList.AddAll((System.Collections.ICollection) l);
+				typedList.AddAll(l);
 			}
 			Galaxy_Editor_2.Compiler.Generated.node.PBlock tnode7 = (Galaxy_Editor_2.Compiler.Generated.node.PBlock)nodeArrayList1[0];
 			// Only inline and delegate remain null; every modifier this form parses is passed
 			// through.
-			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, tnode3, tnode4, (Galaxy_Editor_2.Compiler.Generated.node.TInline)null, (Galaxy_Editor_2.Compiler.Generated.node.TDelegate)null, (Galaxy_Editor_2.Compiler.Generated.node.PType)avoidtype, (Galaxy_Editor_2.Compiler.Generated.node.TIdentifier)tnode6, (System.Collections.IList)typedList, (Galaxy_Editor_2.Compiler.Generated.node.PBlock)tnode7);
-			arrayList.Add((object)l2);
+			Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl l2 = new Galaxy_Editor_2.Compiler.Generated.node.AMethodDecl(tnode, tnode2, tnode3, tnode4, null, null, avoidtype, tnode6, typedList, tnode7);
+			arrayList.Add(l2);
 			return arrayList;
 		}
 

@@ -39,12 +39,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             // A null element here still yields a method with an empty parameter list, never a null
             // one.
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
             // Modifiers this rule has no slot for are passed as typed nulls. The argument order is
             // always visibility, trigger, static, native, inline, delegate, type, name,
             // parameters, body, so a misplaced null shifts every later piece.
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, (TTrigger) null, (TStatic) null, tnative, (TInline) null, tdelegate, ptype, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, null, null, tnative, null, tdelegate, ptype, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -77,9 +77,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, (TStatic) null, tnative, (TInline) null, tdelegate, (PType) atypeNode, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, null, tnative, null, tdelegate, atypeNode, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -108,9 +108,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, (TStatic) null, tnative, (TInline) null, tdelegate, ptype, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, null, tnative, null, tdelegate, ptype, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -140,9 +140,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, (TTrigger) null, tstatic, tnative, (TInline) null, tdelegate, (PType) atypeNode, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, null, tstatic, tnative, null, tdelegate, atypeNode, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -171,9 +171,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, (TTrigger) null, tstatic, tnative, (TInline) null, tdelegate, ptype, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, null, tstatic, tnative, null, tdelegate, ptype, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -206,9 +206,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, tstatic, tnative, (TInline) null, tdelegate, (PType) atypeNode, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, tstatic, tnative, null, tdelegate, atypeNode, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -239,9 +239,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, tstatic, tnative, (TInline) null, tdelegate, ptype, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, tstatic, tnative, null, tdelegate, ptype, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -273,9 +273,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, (TTrigger) null, (TStatic) null, (TNative) null, tinline, tdelegate, (PType) atypeNode, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, null, null, null, tinline, tdelegate, atypeNode, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -302,9 +302,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, (TTrigger) null, (TStatic) null, (TNative) null, tinline, tdelegate, ptype, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, null, null, null, tinline, tdelegate, ptype, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -334,9 +334,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, (TStatic) null, (TNative) null, tinline, tdelegate, (PType) atypeNode, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, null, null, tinline, tdelegate, atypeNode, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -365,9 +365,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, (TStatic) null, (TNative) null, tinline, tdelegate, ptype, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, ttrigger, null, null, tinline, tdelegate, ptype, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -397,9 +397,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, (TTrigger) null, tstatic, (TNative) null, tinline, tdelegate, (PType) atypeNode, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, null, tstatic, null, tinline, tdelegate, atypeNode, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }
@@ -428,12 +428,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             TypedList paramList = new TypedList();
             TypedList appendedParamList = (TypedList) nodeArrayList2[0];
             if (appendedParamList != null)
-              paramList.AddAll((IEnumerable) appendedParamList);
+              paramList.AddAll(appendedParamList);
             PBlock pblock = (PBlock) nodeArrayList1[0];
             // As in every rule here, the delegate, name, parameter and body pieces always sit in
             // nodeArrayList5 down to nodeArrayList1. Only the modifier slots above them vary
             // between rules.
-            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, (TTrigger) null, tstatic, (TNative) null, tinline, tdelegate, ptype, tidentifier, (IList) paramList, pblock);
+            AMethodDecl amethodDecl = new AMethodDecl(pvisibilitymodifier, null, tstatic, null, tinline, tdelegate, ptype, tidentifier, paramList, pblock);
             nodeList.Add(amethodDecl);
             return nodeList;
           }

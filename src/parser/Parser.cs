@@ -14,12 +14,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    // the actions read from the entries they pop, so a rule that later consumes this
 		    // result finds its node at element 0.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList pblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pparamlist = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pbinop = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList poperator = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pblock = Pop();
+		    System.Collections.ArrayList pparamlist = Pop();
+		    System.Collections.ArrayList pbinop = Pop();
+		    System.Collections.ArrayList poperator = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    
@@ -71,21 +71,21 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    // Static variant of New56. The static token is popped between the type and the
 		    // visibility modifier, and both accessors remain null.
-		    System.Collections.ArrayList pblock = ((System.Collections.ArrayList)Pop());
+		    System.Collections.ArrayList pblock = Pop();
 		    // The popped shape matches New60 exactly. The only difference is that here the single
 		    // block goes into the getter slot and the setter is null.
-		    System.Collections.ArrayList pparamlist = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pparamlist = Pop();
 		    // Static variant of New58, with the single block used as the getter.
-		    System.Collections.ArrayList pbinop = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pbinop = Pop();
 		    // The popped shape matches New58 exactly. The only difference is that here the single
 		    // block goes into the setter slot and the getter is null.
-		    System.Collections.ArrayList poperator = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList poperator = Pop();
 		    // Static variant of New60, with the single block used as the setter.
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptype = Pop();
 		    // The setter block is popped before the getter block because it comes later in the
 		    // rule. Swapping these two pops would silently swap the accessors, since both hold the
 		    // same node type and no cast would fail.
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    
@@ -118,16 +118,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New36()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList pblock = ((System.Collections.ArrayList)Pop());
-		    System.Collections.ArrayList pparamlist = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pbinop = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList poperator = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pblock = Pop();
+		    System.Collections.ArrayList pparamlist = Pop();
+		    System.Collections.ArrayList pbinop = Pop();
+		    System.Collections.ArrayList poperator = Pop();
+		    System.Collections.ArrayList ptype = Pop();
 		    // The static token is popped after the type and before the visibility modifier,
 		    // mirroring its source position between them. If a symbol is added to the rule, this
 		    // sequence of pops must change with it.
-		    System.Collections.ArrayList pstatic = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pstatic = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.TStatic statict = (Galaxy_Editor_2.Compiler.Generated.node.TStatic) pstatic[0];
@@ -160,13 +160,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New37()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList pblock = ((System.Collections.ArrayList)Pop());
-		    System.Collections.ArrayList pparamlist = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pbinop = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList poperator = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pstatic = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pblock = Pop();
+		    System.Collections.ArrayList pparamlist = Pop();
+		    System.Collections.ArrayList pbinop = Pop();
+		    System.Collections.ArrayList poperator = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pstatic = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.TStatic statict = (Galaxy_Editor_2.Compiler.Generated.node.TStatic) pstatic[0];
@@ -198,7 +198,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New38()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TPlus token = (Galaxy_Editor_2.Compiler.Generated.node.TPlus) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.APlusBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.APlusBinop(token);
 		    parserStack_.Add(operatorType);
@@ -207,7 +207,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New39()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TMinus token = (Galaxy_Editor_2.Compiler.Generated.node.TMinus) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.AMinusBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.AMinusBinop(token);
 		    parserStack_.Add(operatorType);
@@ -216,7 +216,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New40()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TStar token = (Galaxy_Editor_2.Compiler.Generated.node.TStar) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.ATimesBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.ATimesBinop(token);
 		    parserStack_.Add(operatorType);
@@ -225,7 +225,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New41()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TDiv token = (Galaxy_Editor_2.Compiler.Generated.node.TDiv) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.ADivideBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.ADivideBinop(token);
 		    parserStack_.Add(operatorType);
@@ -234,7 +234,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New42()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TMod token = (Galaxy_Editor_2.Compiler.Generated.node.TMod) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.AModuloBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.AModuloBinop(token);
 		    parserStack_.Add(operatorType);
@@ -243,7 +243,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New43()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TEq token = (Galaxy_Editor_2.Compiler.Generated.node.TEq) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.AEqBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.AEqBinop(token);
 		    parserStack_.Add(operatorType);
@@ -252,7 +252,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New44()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TNeq token = (Galaxy_Editor_2.Compiler.Generated.node.TNeq) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.ANeBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.ANeBinop(token);
 		    parserStack_.Add(operatorType);
@@ -261,7 +261,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New45()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TLt token = (Galaxy_Editor_2.Compiler.Generated.node.TLt) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.ALtBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.ALtBinop(token);
 		    parserStack_.Add(operatorType);
@@ -270,7 +270,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New46()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TLteq token = (Galaxy_Editor_2.Compiler.Generated.node.TLteq) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.ALeBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.ALeBinop(token);
 		    parserStack_.Add(operatorType);
@@ -279,7 +279,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New47()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TGt token = (Galaxy_Editor_2.Compiler.Generated.node.TGt) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.AGtBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.AGtBinop(token);
 		    parserStack_.Add(operatorType);
@@ -288,7 +288,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New48()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TGteq token = (Galaxy_Editor_2.Compiler.Generated.node.TGteq) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.AGeBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.AGeBinop(token);
 		    parserStack_.Add(operatorType);
@@ -297,7 +297,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New49()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TAnd token = (Galaxy_Editor_2.Compiler.Generated.node.TAnd) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.AAndBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.AAndBinop(token);
 		    parserStack_.Add(operatorType);
@@ -306,7 +306,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New50()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TOr token = (Galaxy_Editor_2.Compiler.Generated.node.TOr) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.AOrBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.AOrBinop(token);
 		    parserStack_.Add(operatorType);
@@ -315,7 +315,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New51()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TXor token = (Galaxy_Editor_2.Compiler.Generated.node.TXor) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.AXorBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.AXorBinop(token);
 		    parserStack_.Add(operatorType);
@@ -324,7 +324,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New52()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TLBitShift token = (Galaxy_Editor_2.Compiler.Generated.node.TLBitShift) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.ALBitShiftBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.ALBitShiftBinop(token);
 		    parserStack_.Add(operatorType);
@@ -333,7 +333,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New53()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList ptoken = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList ptoken = Pop();
 		    Galaxy_Editor_2.Compiler.Generated.node.TRBitShift token = (Galaxy_Editor_2.Compiler.Generated.node.TRBitShift) ptoken[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.ARBitShiftBinop operatorType = new Galaxy_Editor_2.Compiler.Generated.node.ARBitShiftBinop(token);
 		    parserStack_.Add(operatorType);
@@ -342,12 +342,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New54()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList pendnamespace = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pendnamespace = Pop();
 		    // The opening brace is popped only to remove it from the stack. Its node is not stored
 		    // in the declaration.
-		    System.Collections.ArrayList plbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pfunction = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pnamespace = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList plbrace = Pop();
+		    System.Collections.ArrayList pfunction = Pop();
+		    System.Collections.ArrayList pnamespace = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.TNamespace namespaceToken = (Galaxy_Editor_2.Compiler.Generated.node.TNamespace) pnamespace[0];
 		    
@@ -373,11 +373,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New55()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList pendnamespace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pmethodorproperty = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList plbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pfunction = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pnamespace = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pendnamespace = Pop();
+		    System.Collections.ArrayList pmethodorproperty = Pop();
+		    System.Collections.ArrayList plbrace = Pop();
+		    System.Collections.ArrayList pfunction = Pop();
+		    System.Collections.ArrayList pnamespace = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.TNamespace namespaceToken = (Galaxy_Editor_2.Compiler.Generated.node.TNamespace) pnamespace[0];
 		    
@@ -406,13 +406,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New56()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList psemi = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList psemi = Pop();
 		    // The body and semicolon entries are popped only to clear them from the stack. Nothing
 		    // from them reaches the node, so both accessor slots are null below.
-		    System.Collections.ArrayList pbody = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pidentifier = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList pbody = Pop();
+		    System.Collections.ArrayList pidentifier = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    
@@ -434,12 +434,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New57()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList psemi = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pbody = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pidentifier = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pstatic = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList psemi = Pop();
+		    System.Collections.ArrayList pbody = Pop();
+		    System.Collections.ArrayList pidentifier = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pstatic = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.TStatic statict = (Galaxy_Editor_2.Compiler.Generated.node.TStatic) pstatic[0];
@@ -461,12 +461,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New58()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList prbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList plbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pidentifier = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList prbrace = Pop();
+		    System.Collections.ArrayList pblock = Pop();
+		    System.Collections.ArrayList plbrace = Pop();
+		    System.Collections.ArrayList pidentifier = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    
@@ -491,13 +491,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    // The braces around the block are popped only to clear the stack. Neither brace token
 		    // is kept in the node.
-		    System.Collections.ArrayList prbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList plbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pidentifier = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pstatic = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList prbrace = Pop();
+		    System.Collections.ArrayList pblock = Pop();
+		    System.Collections.ArrayList plbrace = Pop();
+		    System.Collections.ArrayList pidentifier = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pstatic = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.TStatic statict = (Galaxy_Editor_2.Compiler.Generated.node.TStatic) pstatic[0];
@@ -519,12 +519,12 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New60()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList prbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList plbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pidentifier = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList prbrace = Pop();
+		    System.Collections.ArrayList pblock = Pop();
+		    System.Collections.ArrayList plbrace = Pop();
+		    System.Collections.ArrayList pidentifier = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    
@@ -547,13 +547,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New61()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList prbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList plbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pidentifier = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pstatic = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList prbrace = Pop();
+		    System.Collections.ArrayList pblock = Pop();
+		    System.Collections.ArrayList plbrace = Pop();
+		    System.Collections.ArrayList pidentifier = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pstatic = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.TStatic statict = (Galaxy_Editor_2.Compiler.Generated.node.TStatic) pstatic[0];
@@ -575,13 +575,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New62()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList prbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList psetblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pgetblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList plbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pidentifier = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList prbrace = Pop();
+		    System.Collections.ArrayList psetblock = Pop();
+		    System.Collections.ArrayList pgetblock = Pop();
+		    System.Collections.ArrayList plbrace = Pop();
+		    System.Collections.ArrayList pidentifier = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    
@@ -603,14 +603,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		private System.Collections.ArrayList New63()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    System.Collections.ArrayList prbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList psetblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pgetblock = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList plbrace = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pidentifier = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList ptype = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pstatic = ((System.Collections.ArrayList) (Pop()));
-		    System.Collections.ArrayList pvisibilitymodifier = ((System.Collections.ArrayList) (Pop()));
+		    System.Collections.ArrayList prbrace = Pop();
+		    System.Collections.ArrayList psetblock = Pop();
+		    System.Collections.ArrayList pgetblock = Pop();
+		    System.Collections.ArrayList plbrace = Pop();
+		    System.Collections.ArrayList pidentifier = Pop();
+		    System.Collections.ArrayList ptype = Pop();
+		    System.Collections.ArrayList pstatic = Pop();
+		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.TStatic statict = (Galaxy_Editor_2.Compiler.Generated.node.TStatic) pstatic[0];

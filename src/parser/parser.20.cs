@@ -25,17 +25,17 @@ public partial class Parser
             // AStructLvalue takes an expression on its left, so the this lvalue is first wrapped
             // in ALvalueExp.
             AThisLvalue aThisLvalue =  new AThisLvalue(
-                (TThis) ANode);
+                 ANode);
             ALvalueExp aLvalueExp =  new ALvalueExp(
-                (PLvalue) aThisLvalue);
+                 aThisLvalue);
         TDot ANode_2 = (TDot) nodeArrayList2[0];
             ADotDotType aDotDotType =  new ADotDotType(
-                (TDot) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aDotDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aDotDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -53,17 +53,17 @@ public partial class Parser
         ArrayList nodeArrayList1 = Pop();
         TValue ANode = (TValue) nodeArrayList1[0];
             AValueLvalue aValueLvalue =  new AValueLvalue(
-                (TValue) ANode);
+                 ANode);
             ALvalueExp aLvalueExp =  new ALvalueExp(
-                (PLvalue) aValueLvalue);
+                 aValueLvalue);
         TDot ANode_2 = (TDot) nodeArrayList2[0];
             ADotDotType aDotDotType =  new ADotDotType(
-                (TDot) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aDotDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aDotDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -88,17 +88,17 @@ public partial class Parser
         // The grouping is kept as an AParenExp node rather than dropped, so the tree still records
         // that the receiver was parenthesised.
         AParenExp aParenExp =  new AParenExp(
-            (PExp) ANode);
+             ANode);
         // With five symbols the dot sits in slot 4 and the member name in slot 5, not slots 2 and
         // 3 as in the three-symbol rules.
         TDot ANode_2 = (TDot) nodeArrayList4[0];
             ADotDotType aDotDotType =  new ADotDotType(
-                (TDot) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList5[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aParenExp, 
-             (PDotType) aDotDotType, 
-             (TIdentifier) ANode_3);
+             aParenExp,
+              aDotDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -120,12 +120,12 @@ public partial class Parser
         PExp ANode_1 = (PExp) nodeArrayList1[0];
         TDot ANode = (TDot) nodeArrayList2[0];
             ADotDotType aDotDotType =  new ADotDotType(
-                (TDot) ANode);
+                 ANode);
         TIdentifier ANode_2 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) ANode_1, 
-             (PDotType) aDotDotType, 
-             (TIdentifier) ANode_2);
+             ANode_1,
+              aDotDotType,
+              ANode_2);
 
         nodeList.Add(aStructLvalue);
 
@@ -145,12 +145,12 @@ public partial class Parser
         PExp ANode_1 = (PExp) nodeArrayList1[0];
         TDot ANode = (TDot) nodeArrayList2[0];
             ADotDotType aDotDotType =  new ADotDotType(
-                (TDot) ANode);
+                 ANode);
         TIdentifier ANode_2 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) ANode_1, 
-             (PDotType) aDotDotType, 
-             (TIdentifier) ANode_2);
+             ANode_1,
+              aDotDotType,
+              ANode_2);
 
         nodeList.Add(aStructLvalue);
 
@@ -169,12 +169,12 @@ public partial class Parser
         PExp ANode_1 = (PExp) nodeArrayList1[0];
         TDot ANode = (TDot) nodeArrayList2[0];
             ADotDotType aDotDotType =  new ADotDotType(
-                (TDot) ANode);
+                 ANode);
         TIdentifier ANode_2 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) ANode_1, 
-             (PDotType) aDotDotType, 
-             (TIdentifier) ANode_2);
+             ANode_1,
+              aDotDotType,
+              ANode_2);
 
         nodeList.Add(aStructLvalue);
 
@@ -194,12 +194,12 @@ public partial class Parser
         PExp ANode_1 = (PExp) nodeArrayList1[0];
         TArrow ANode = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode);
+                 ANode);
         TIdentifier ANode_2 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) ANode_1, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_2);
+             ANode_1,
+              aArrowDotType,
+              ANode_2);
 
         nodeList.Add(aStructLvalue);
 
@@ -229,19 +229,19 @@ public partial class Parser
         // The name is wrapped three times, as name, ambiguous-name lvalue, then lvalue expression,
         // because AStructLvalue needs an expression on its left.
         AAName aName =  new AAName(
-            (System.Collections.IList) production);
+             production);
         AAmbiguousNameLvalue aAmbiguousNameLvalue =  new AAmbiguousNameLvalue(
-            (PName) aName);
+             aName);
         ALvalueExp aLvalueExp =  new ALvalueExp(
-            (PLvalue) aAmbiguousNameLvalue);
+             aAmbiguousNameLvalue);
         TArrow ANode_2 = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aArrowDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -259,15 +259,15 @@ public partial class Parser
         ArrayList nodeArrayList1 = Pop();
         PLvalue ANode = (PLvalue) nodeArrayList1[0];
         ALvalueExp aLvalueExp =  new ALvalueExp(
-            (PLvalue) ANode);
+             ANode);
         TArrow ANode_2 = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aArrowDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -288,17 +288,17 @@ public partial class Parser
         ArrayList nodeArrayList1 = Pop();
         TIdentifier ANode = (TIdentifier) nodeArrayList3[0];
         AFieldLvalue aFieldLvalue =  new AFieldLvalue(
-            (TIdentifier) ANode);
+             ANode);
         ALvalueExp aLvalueExp =  new ALvalueExp(
-            (PLvalue) aFieldLvalue);
+             aFieldLvalue);
         TArrow ANode_2 = (TArrow) nodeArrayList4[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList5[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aArrowDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -319,17 +319,17 @@ public partial class Parser
         ArrayList nodeArrayList1 = Pop();
         TIdentifier ANode = (TIdentifier) nodeArrayList3[0];
         AStructFieldLvalue aStructFieldLvalue =  new AStructFieldLvalue(
-            (TIdentifier) ANode);
+             ANode);
         ALvalueExp aLvalueExp =  new ALvalueExp(
-            (PLvalue) aStructFieldLvalue);
+             aStructFieldLvalue);
         TArrow ANode_2 = (TArrow) nodeArrayList4[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList5[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aArrowDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -347,15 +347,15 @@ public partial class Parser
         ArrayList nodeArrayList1 = Pop();
         PLvalue ANode = (PLvalue) nodeArrayList1[0];
         ALvalueExp aLvalueExp =  new ALvalueExp(
-            (PLvalue) ANode);
+             ANode);
         TArrow ANode_2 = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aArrowDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -373,17 +373,17 @@ public partial class Parser
         ArrayList nodeArrayList1 = Pop();
         TThis ANode = (TThis) nodeArrayList1[0];
             AThisLvalue aThisLvalue =  new AThisLvalue(
-                (TThis) ANode);
+                 ANode);
             ALvalueExp aLvalueExp =  new ALvalueExp(
-                (PLvalue) aThisLvalue);
+                 aThisLvalue);
         TArrow ANode_2 = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aArrowDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -401,17 +401,17 @@ public partial class Parser
         ArrayList nodeArrayList1 = Pop();
         TValue ANode = (TValue) nodeArrayList1[0];
             AValueLvalue aValueLvalue =  new AValueLvalue(
-                (TValue) ANode);
+                 ANode);
             ALvalueExp aLvalueExp =  new ALvalueExp(
-                (PLvalue) aValueLvalue);
+                 aValueLvalue);
         TArrow ANode_2 = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aLvalueExp, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_3);
+             aLvalueExp,
+              aArrowDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -431,15 +431,15 @@ public partial class Parser
         ArrayList nodeArrayList1 = Pop();
         PExp ANode = (PExp) nodeArrayList2[0];
         AParenExp aParenExp =  new AParenExp(
-            (PExp) ANode);
+             ANode);
         TArrow ANode_2 = (TArrow) nodeArrayList4[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode_2);
+                 ANode_2);
         TIdentifier ANode_3 = (TIdentifier) nodeArrayList5[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) aParenExp, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_3);
+             aParenExp,
+              aArrowDotType,
+              ANode_3);
 
         nodeList.Add(aStructLvalue);
 
@@ -458,12 +458,12 @@ public partial class Parser
         PExp ANode_1 = (PExp) nodeArrayList1[0];
         TArrow ANode = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode);
+                 ANode);
         TIdentifier ANode_2 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) ANode_1, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_2);
+             ANode_1,
+              aArrowDotType,
+              ANode_2);
 
         nodeList.Add(aStructLvalue);
 
@@ -482,12 +482,12 @@ public partial class Parser
         PExp ANode_1 = (PExp) nodeArrayList1[0];
         TArrow ANode = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode);
+                 ANode);
         TIdentifier ANode_2 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) ANode_1, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_2);
+             ANode_1,
+              aArrowDotType,
+              ANode_2);
 
         nodeList.Add(aStructLvalue);
 
@@ -506,12 +506,12 @@ public partial class Parser
         PExp ANode_1 = (PExp) nodeArrayList1[0];
         TArrow ANode = (TArrow) nodeArrayList2[0];
             AArrowDotType aArrowDotType =  new AArrowDotType(
-                (TArrow) ANode);
+                 ANode);
         TIdentifier ANode_2 = (TIdentifier) nodeArrayList3[0];
         AStructLvalue aStructLvalue =  new AStructLvalue(
-            (PExp) ANode_1, 
-             (PDotType) aArrowDotType, 
-             (TIdentifier) ANode_2);
+             ANode_1,
+              aArrowDotType,
+              ANode_2);
 
         nodeList.Add(aStructLvalue);
 
@@ -536,9 +536,9 @@ public partial class Parser
             production.AddAll(ANode);
         }
         AAName aName =  new AAName(
-            (System.Collections.IList) production);
+             production);
         AAmbiguousNameLvalue aAmbiguousNameLvalue =  new AAmbiguousNameLvalue(
-            (PName) aName);
+             aName);
 
         nodeList.Add(aAmbiguousNameLvalue);
 
