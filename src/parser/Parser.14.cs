@@ -73,7 +73,7 @@ nodelist.Add(new AIncDecExp(n3, (PIncDecOp) node));
         /// This is a pass-through rule: the expression built by a lower rule is forwarded
         /// unchanged, with no new node.
         /// </summary>
-        private ArrayList New421() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New421() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 PExp n2;
@@ -82,7 +82,7 @@ nodelist.Add(n2);
 				
 				return nodelist; }
 
-        private ArrayList New422() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New422() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 // The popped name parts are copied into a fresh list, so the AAName owns its own list. A null
@@ -103,7 +103,7 @@ nodelist.Add(n4);
 				
 				return nodelist; }
 
-        private ArrayList New423() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New423() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 PLvalue n2;
@@ -114,7 +114,7 @@ nodelist.Add(n4);
 				
 				return nodelist; }
 
-        private ArrayList New424() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New424() {
 ArrayList nodelist = new ArrayList();
 // Three symbols are matched, so all three must be popped to keep the stack balanced, though only
 // the first, the rightmost identifier, is used.
@@ -132,7 +132,7 @@ nodelist.Add(n4);
 				
 				return nodelist; }
 
-        private ArrayList New425() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New425() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 ArrayList temp_3 = Pop();
@@ -149,7 +149,7 @@ nodelist.Add(n4);
 				
 				return nodelist; }
 
-        private ArrayList New426() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New426() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 PLvalue n2;
@@ -160,7 +160,7 @@ nodelist.Add(n3);
 				
 				return nodelist; }
 
-        private ArrayList New427() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New427() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 AThisLvalue n2;
@@ -171,7 +171,7 @@ nodelist.Add(n3);
 				
 				return nodelist; }
 
-        private ArrayList New428() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New428() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 AValueLvalue n2;
@@ -182,7 +182,7 @@ nodelist.Add(n3);
 				
 				return nodelist; }
 
-        private ArrayList New429() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New429() {
 ArrayList nodelist = new ArrayList();
 // The first Pop is the closing parenthesis and the third is the opening one. Only the middle pop,
 // the inner expression, is kept.
@@ -198,7 +198,7 @@ nodelist.Add(n2);
 				
 				return nodelist; }
 
-        private ArrayList New430() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New430() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 PExp n2;
@@ -207,7 +207,7 @@ nodelist.Add(n2);
 				
 				return nodelist; }
 
-        private ArrayList New431() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New431() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 PExp n2;
@@ -216,7 +216,7 @@ nodelist.Add(n2);
 				
 				return nodelist; }
 
-        private ArrayList New432() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New432() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 PExp n2;
@@ -225,7 +225,7 @@ nodelist.Add(n2);
 				
 				return nodelist; }
 
-        private ArrayList New433() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New433() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 PExp n2;
@@ -460,7 +460,7 @@ nodelist.Add(new AIncDecExp(n3, (PIncDecOp) node));
 				
 				return nodelist; }
 
-        private ArrayList New448() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New448() {
 ArrayList nodelist = new ArrayList();
 ArrayList temp_2 = Pop();
 PExp n2;
@@ -473,7 +473,7 @@ nodelist.Add(n2);
         /// In this prefix rule the operand is rightmost, so the first Pop holds the operand
         /// expression and the second holds the "~" token.
         /// </summary>
-        private ArrayList New449() {Galaxy_Editor_2.Compiler.Generated.node.Node node = null;
+        private ArrayList New449() {
 ArrayList nodelist = new ArrayList();
 ArrayList list = Pop();
 ArrayList temp_3 = Pop();
