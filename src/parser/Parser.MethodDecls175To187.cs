@@ -31,7 +31,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           
           // A fresh list is always built for the parameters, so the declaration gets a list of its
           // own instead of the one taken from the stack.
-          TypedList typePrmsZ2 = new TypedList();
+          TypedList parameters = new TypedList();
           // Element 0 of each popped list carries the node. A slot holding the wrong node type
           // makes the cast throw InvalidCastException, which shows the pops are out of step with
           // the rule.
@@ -41,18 +41,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           TNative native_suffix = (TNative)nativeList[0];
           PType type = (PType)typeList[0];
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ1 = (TypedList)paramsList[0];
+          TypedList parametersSource = (TypedList)paramsList[0];
           // The parameter slot can hold null, for instance when the declaration has no parameters.
           // Skipping AddAll then leaves an empty but non-null list, so the node never receives
           // null parameters.
-          if (typePrmsZ1 != null)
-              typePrmsZ2.AddAll(typePrmsZ1);
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
           // Argument order is visibility, trigger, static, native, inline, an unnamed slot, type,
           // name, parameters, body. Modifiers absent from this rule are passed as null. Here only
           // inline and the unnamed slot are null.
-          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, static_suffix, native_suffix, null, null, type, name, typePrmsZ2, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, static_suffix, native_suffix, null, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -75,7 +75,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList inlineList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ4 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TInline inline_suffix = (TInline)inlineList[0];
           TVoid void_type = (TVoid)voidList[0];
@@ -84,15 +84,15 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           // type.
           AVoidType type = new AVoidType(void_type);
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ5 = (TypedList)paramsList[0];
+          TypedList parametersSource = (TypedList)paramsList[0];
           // A null parameter list leaves the fresh list empty.
-          if (typePrmsZ5 != null)
-              typePrmsZ4.AddAll(typePrmsZ5);
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
           // Trigger, static, native and the unnamed slot are null because this rule has none of
           // them.
-          AMethodDecl decl = new AMethodDecl(visibility_mod, null, null, null, inline_suffix, null, type, name, typePrmsZ4, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, null, null, null, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -114,18 +114,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList inlineList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ6 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TInline inline_suffix = (TInline)inlineList[0];
           PType type = (PType)typeList[0];
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ7 = (TypedList)paramsList[0];
+          TypedList parametersSource = (TypedList)paramsList[0];
           // A null parameter list leaves the fresh list empty.
-          if (typePrmsZ7 != null)
-              typePrmsZ6.AddAll(typePrmsZ7);
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
-          AMethodDecl decl = new AMethodDecl(visibility_mod, null, null, null, inline_suffix, null, type, name, typePrmsZ6, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, null, null, null, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -149,7 +149,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList triggerList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ8 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TTrigger trigger_suffix = (TTrigger)triggerList[0];
           TInline inline_suffix = (TInline)inlineList[0];
@@ -157,13 +157,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           // The void token is wrapped so that the type slot holds a type node.
           AVoidType type = new AVoidType(void_type);
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ9 = (TypedList)paramsList[0];
-          if (typePrmsZ9 != null)
-              typePrmsZ8.AddAll(typePrmsZ9);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
           // Static, native and the unnamed slot are null.
-          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, null, null, inline_suffix, null, type, name, typePrmsZ8, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, null, null, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -186,18 +186,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList triggerList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ10 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TTrigger trigger_suffix = (TTrigger)triggerList[0];
           TInline inline_suffix = (TInline)inlineList[0];
           PType type = (PType)typeList[0];
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ11 = (TypedList)paramsList[0];
-          if (typePrmsZ11 != null)
-              typePrmsZ10.AddAll(typePrmsZ11);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
-          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, null, null, inline_suffix, null, type, name, typePrmsZ10, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, null, null, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -220,7 +220,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList staticList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ12 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TStatic static_suffix = (TStatic)staticList[0];
           TInline inline_suffix = (TInline)inlineList[0];
@@ -228,13 +228,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           // The void token is wrapped so that the type slot holds a type node.
           AVoidType type = new AVoidType(void_type);
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ13 = (TypedList)paramsList[0];
-          if (typePrmsZ13 != null)
-              typePrmsZ12.AddAll(typePrmsZ13);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
           // Trigger, native and the unnamed slot are null.
-          AMethodDecl decl = new AMethodDecl(visibility_mod, null, static_suffix, null, inline_suffix, null, type, name, typePrmsZ12, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, null, static_suffix, null, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -257,18 +257,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList staticList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ14 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TStatic static_suffix = (TStatic)staticList[0];
           TInline inline_suffix = (TInline)inlineList[0];
           PType type = (PType)typeList[0];
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ15 = (TypedList)paramsList[0];
-          if (typePrmsZ15 != null)
-              typePrmsZ14.AddAll(typePrmsZ15);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
-          AMethodDecl decl = new AMethodDecl(visibility_mod, null, static_suffix, null, inline_suffix, null, type, name, typePrmsZ14, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, null, static_suffix, null, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -293,7 +293,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList triggerList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ16 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TTrigger trigger_suffix = (TTrigger)triggerList[0];
           TStatic static_suffix = (TStatic)staticList[0];
@@ -302,13 +302,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           // The void token is wrapped so that the type slot holds a type node.
           AVoidType type = new AVoidType(void_type);
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ17 = (TypedList)paramsList[0];
-          if (typePrmsZ17 != null)
-              typePrmsZ16.AddAll(typePrmsZ17);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
           // Only native and the unnamed slot are null.
-          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, static_suffix, null, inline_suffix, null, type, name, typePrmsZ16, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, static_suffix, null, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -332,19 +332,19 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList triggerList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ18 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TTrigger trigger_suffix = (TTrigger)triggerList[0];
           TStatic static_suffix = (TStatic)staticList[0];
           TInline inline_suffix = (TInline)inlineList[0];
           PType type = (PType)typeList[0];
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ19 = (TypedList)paramsList[0];
-          if (typePrmsZ19 != null)
-              typePrmsZ18.AddAll(typePrmsZ19);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
-          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, static_suffix, null, inline_suffix, null, type, name, typePrmsZ18, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, static_suffix, null, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -367,7 +367,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList nativeList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ20 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TNative native_suffix = (TNative)nativeList[0];
           TInline inline_suffix = (TInline)inlineList[0];
@@ -375,13 +375,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           // The void token is wrapped so that the type slot holds a type node.
           AVoidType type = new AVoidType(void_type);
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ21 = (TypedList)paramsList[0];
-          if (typePrmsZ21 != null)
-              typePrmsZ20.AddAll(typePrmsZ21);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
           // Trigger, static and the unnamed slot are null.
-          AMethodDecl decl = new AMethodDecl(visibility_mod, null, null, native_suffix, inline_suffix, null, type, name, typePrmsZ20, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, null, null, native_suffix, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -404,18 +404,18 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList nativeList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ22 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TNative native_suffix = (TNative)nativeList[0];
           TInline inline_suffix = (TInline)inlineList[0];
           PType type = (PType)typeList[0];
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ23 = (TypedList)paramsList[0];
-          if (typePrmsZ23 != null)
-              typePrmsZ22.AddAll(typePrmsZ23);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
-          AMethodDecl decl = new AMethodDecl(visibility_mod, null, null, native_suffix, inline_suffix, null, type, name, typePrmsZ22, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, null, null, native_suffix, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -440,7 +440,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList triggerList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ24 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TTrigger trigger_suffix = (TTrigger)triggerList[0];
           TNative native_suffix = (TNative)nativeList[0];
@@ -449,13 +449,13 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           // The void token is wrapped so that the type slot holds a type node.
           AVoidType type = new AVoidType(void_type);
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ25 = (TypedList)paramsList[0];
-          if (typePrmsZ25 != null)
-              typePrmsZ24.AddAll(typePrmsZ25);
+          TypedList parametersSource = (TypedList)paramsList[0];
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
           // Static and the unnamed slot are null.
-          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, null, native_suffix, inline_suffix, null, type, name, typePrmsZ24, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, null, native_suffix, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
@@ -479,20 +479,20 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
           ArrayList triggerList = Pop();
           ArrayList visibilityList = Pop();
           
-          TypedList typePrmsZ26 = new TypedList();
+          TypedList parameters = new TypedList();
           PVisibilityModifier visibility_mod = (PVisibilityModifier)visibilityList[0];
           TTrigger trigger_suffix = (TTrigger)triggerList[0];
           TNative native_suffix = (TNative)nativeList[0];
           TInline inline_suffix = (TInline)inlineList[0];
           PType type = (PType)typeList[0];
           TIdentifier name = (TIdentifier)nameList[0];
-          TypedList typePrmsZ27 = (TypedList)paramsList[0];
+          TypedList parametersSource = (TypedList)paramsList[0];
           // A null parameter list leaves the fresh list empty.
-          if (typePrmsZ27 != null)
-              typePrmsZ26.AddAll(typePrmsZ27);
+          if (parametersSource != null)
+              parameters.AddAll(parametersSource);
           PBlock block = (PBlock)blockList[0];
           
-          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, null, native_suffix, inline_suffix, null, type, name, typePrmsZ26, block);
+          AMethodDecl decl = new AMethodDecl(visibility_mod, trigger_suffix, null, native_suffix, inline_suffix, null, type, name, parameters, block);
           nodeList.Add(decl);
           return nodeList;
       }
