@@ -509,11 +509,11 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             ArrayList nt_pExp5 = Pop();
 
 
-            PLvalue exp418 = (PLvalue)nt_pExp5[0];
+            PLvalue lvalue = (PLvalue)nt_pExp5[0];
 
-            ALvalueExp exp419 = new ALvalueExp(exp418);
+            ALvalueExp lvalueExp = new ALvalueExp(lvalue);
 
-            nodeList.Add(exp419);
+            nodeList.Add(lvalueExp);
 
             return nodeList;
         }
@@ -665,14 +665,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
             ArrayList nt_l27 = Pop();
 
 
-            TDelegate delgateTok = (TDelegate)nt_l27[0];
+            TDelegate delegateToken = (TDelegate)nt_l27[0];
 
             PType typeName = (PType)nt_pType5[0];
 
             PLvalue functionLvalue = (PLvalue)nt_pLvalue13[0];
 
 
-            ADelegateExp delegateExp = new ADelegateExp(delgateTok, typeName, functionLvalue);
+            ADelegateExp delegateExp = new ADelegateExp(delegateToken, typeName, functionLvalue);
 
             nodeList.Add(delegateExp);
 
