@@ -32,15 +32,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    Galaxy_Editor_2.Compiler.Generated.node.TOperator operatorToken = (Galaxy_Editor_2.Compiler.Generated.node.TOperator) poperator[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.PBinop operatorType = (Galaxy_Editor_2.Compiler.Generated.node.PBinop) pbinop[0];
 		    
-		    // Added typedlist
 		    Galaxy_Editor_2.Compiler.Generated.node.TypedList pplist = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
-		    // Static variant of New35, with a PType return type and a static token popped between
-		    // the type and the visibility modifier.
 		    Galaxy_Editor_2.Compiler.Generated.node.TypedList parametersList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pparamlist[0];
-		    // Binary operator actions, New38 through New53, each take one symbol, a single
-		    // operator token. That token is wrapped in the matching PBinop node, and the resulting
-		    // node is what New34 to New37 read from their binop position. The cast must name the
-		    // exact token type the rule matches, or it throws.
 		    if (parametersList != null)
 		    {
 		        pplist.AddAll(parametersList);
@@ -60,31 +53,14 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    parserStack_.Add(operatorDecl);
 		    return parserStack_;
 		}
-		/// <summary>
-		/// Builds a temporary namespace that has only functions. The symbols are popped in reverse:
-		/// the closing symbol, the opening brace, the function list and then the namespace keyword.
-		/// </summary>
 		private System.Collections.ArrayList New35()
 		{
-		    // Builds a property declaration with neither a getter nor a setter. Five symbols are
-		    // popped: the semicolon, the body, the name, the type and the visibility modifier.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
-		    // Static variant of New56. The static token is popped between the type and the
-		    // visibility modifier, and both accessors remain null.
 		    System.Collections.ArrayList pblock = Pop();
-		    // The popped shape matches New60 exactly. The only difference is that here the single
-		    // block goes into the getter slot and the setter is null.
 		    System.Collections.ArrayList pparamlist = Pop();
-		    // Static variant of New58, with the single block used as the getter.
 		    System.Collections.ArrayList pbinop = Pop();
-		    // The popped shape matches New58 exactly. The only difference is that here the single
-		    // block goes into the setter slot and the getter is null.
 		    System.Collections.ArrayList poperator = Pop();
-		    // Static variant of New60, with the single block used as the setter.
 		    System.Collections.ArrayList ptype = Pop();
-		    // The setter block is popped before the getter block because it comes later in the
-		    // rule. Swapping these two pops would silently swap the accessors, since both hold the
-		    // same node type and no cast would fail.
 		    System.Collections.ArrayList pvisibilitymodifier = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier visibility = (Galaxy_Editor_2.Compiler.Generated.node.PVisibilityModifier) pvisibilitymodifier[0];
@@ -94,7 +70,6 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    Galaxy_Editor_2.Compiler.Generated.node.TOperator operatorToken = (Galaxy_Editor_2.Compiler.Generated.node.TOperator) poperator[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.PBinop operatorType = (Galaxy_Editor_2.Compiler.Generated.node.PBinop) pbinop[0];
 		    
-		    // Added typedlist
 		    Galaxy_Editor_2.Compiler.Generated.node.TypedList pplist = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
 		    // Element 0 may be null when the operator is declared without parameters. The guard
 		    // below keeps AddAll from being called on null.
@@ -138,7 +113,6 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    Galaxy_Editor_2.Compiler.Generated.node.TOperator operatorToken = (Galaxy_Editor_2.Compiler.Generated.node.TOperator) poperator[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.PBinop operatorType = (Galaxy_Editor_2.Compiler.Generated.node.PBinop) pbinop[0];
 		    
-		    // Added typedlist
 		    Galaxy_Editor_2.Compiler.Generated.node.TypedList pplist = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
 		    Galaxy_Editor_2.Compiler.Generated.node.TypedList parametersList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pparamlist[0];
 		    if (parametersList != null)
@@ -159,6 +133,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		}
 		private System.Collections.ArrayList New37()
 		{
+		    // Static variant of New35, with a PType return type and a static token popped between
+		    // the type and the visibility modifier.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    System.Collections.ArrayList pblock = Pop();
 		    System.Collections.ArrayList pparamlist = Pop();
@@ -176,7 +152,6 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    Galaxy_Editor_2.Compiler.Generated.node.TOperator operatorToken = (Galaxy_Editor_2.Compiler.Generated.node.TOperator) poperator[0];
 		    Galaxy_Editor_2.Compiler.Generated.node.PBinop operatorType = (Galaxy_Editor_2.Compiler.Generated.node.PBinop) pbinop[0];
 		    
-		    // Added typedlist
 		    Galaxy_Editor_2.Compiler.Generated.node.TypedList pplist = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
 		    Galaxy_Editor_2.Compiler.Generated.node.TypedList parametersList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pparamlist[0];
 		    if (parametersList != null)
@@ -195,6 +170,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    parserStack_.Add(operatorDecl);
 		    return parserStack_;
 		}
+		// Binary operator actions, New38 through New53, each take one symbol, a single
+		// operator token. That token is wrapped in the matching PBinop node, and the resulting
+		// node is what New34 to New37 read from their binop position. The cast must name the
+		// exact token type the rule matches, or it throws.
 		private System.Collections.ArrayList New38()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
@@ -339,6 +318,10 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    parserStack_.Add(operatorType);
 		    return parserStack_;
 		}
+		/// <summary>
+		/// Builds a temporary namespace with no declarations. The symbols are popped in reverse:
+		/// the closing brace, the opening brace, the name and then the namespace keyword.
+		/// </summary>
 		private System.Collections.ArrayList New54()
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
@@ -346,17 +329,16 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    // The opening brace is popped only to remove it from the stack. Its node is not stored
 		    // in the declaration.
 		    System.Collections.ArrayList plbrace = Pop();
-		    System.Collections.ArrayList pfunction = Pop();
+		    System.Collections.ArrayList pname = Pop();
 		    System.Collections.ArrayList pnamespace = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.TNamespace namespaceToken = (Galaxy_Editor_2.Compiler.Generated.node.TNamespace) pnamespace[0];
 		    
-		    // Added typed list
-		    Galaxy_Editor_2.Compiler.Generated.node.TypedList ppfunction = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
-		    Galaxy_Editor_2.Compiler.Generated.node.TypedList methodsList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pfunction[0];
-		    if (methodsList != null)
+		    Galaxy_Editor_2.Compiler.Generated.node.TypedList ppname = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
+		    Galaxy_Editor_2.Compiler.Generated.node.TypedList nameList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pname[0];
+		    if (nameList != null)
 		    {
-		        ppfunction.AddAll(methodsList);
+		        ppname.AddAll(nameList);
 		    }
 		    
 		    // The end-namespace entry holds a right-brace token, which becomes the closing token
@@ -366,7 +348,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		    // Because this rule has no member list, a new empty TypedList is passed in the member
 		    // slot. Later code therefore never sees null there, which matches what New55 produces
 		    // when its list is empty.
-		    Galaxy_Editor_2.Compiler.Generated.node.ATempNamespaceDecl namespaceDecl = new Galaxy_Editor_2.Compiler.Generated.node.ATempNamespaceDecl(namespaceToken, ppfunction, new TypedList(), rBrace);
+		    Galaxy_Editor_2.Compiler.Generated.node.ATempNamespaceDecl namespaceDecl = new Galaxy_Editor_2.Compiler.Generated.node.ATempNamespaceDecl(namespaceToken, ppname, new TypedList(), rBrace);
 		    parserStack_.Add(namespaceDecl);
 		    return parserStack_;
 		}
@@ -374,37 +356,37 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    System.Collections.ArrayList pendnamespace = Pop();
-		    System.Collections.ArrayList pmethodorproperty = Pop();
+		    System.Collections.ArrayList pdecls = Pop();
 		    System.Collections.ArrayList plbrace = Pop();
-		    System.Collections.ArrayList pfunction = Pop();
+		    System.Collections.ArrayList pname = Pop();
 		    System.Collections.ArrayList pnamespace = Pop();
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.TNamespace namespaceToken = (Galaxy_Editor_2.Compiler.Generated.node.TNamespace) pnamespace[0];
 		    
-		    // Added typed list
-		    Galaxy_Editor_2.Compiler.Generated.node.TypedList ppfunction = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
-		    Galaxy_Editor_2.Compiler.Generated.node.TypedList methodsList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pfunction[0];
-		    if (methodsList != null)
+		    Galaxy_Editor_2.Compiler.Generated.node.TypedList ppname = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
+		    Galaxy_Editor_2.Compiler.Generated.node.TypedList nameList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pname[0];
+		    if (nameList != null)
 		    {
-		        ppfunction.AddAll(methodsList);
+		        ppname.AddAll(nameList);
 		    }
 		    
-		    // Added typed list
-		    Galaxy_Editor_2.Compiler.Generated.node.TypedList ppmethodorproperty = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
-		    Galaxy_Editor_2.Compiler.Generated.node.TypedList memberList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pmethodorproperty[0];
+		    Galaxy_Editor_2.Compiler.Generated.node.TypedList ppdecls = new Galaxy_Editor_2.Compiler.Generated.node.TypedList();
+		    Galaxy_Editor_2.Compiler.Generated.node.TypedList memberList = (Galaxy_Editor_2.Compiler.Generated.node.TypedList) pdecls[0];
 		    if (memberList != null)
 		    {
-		        ppmethodorproperty.AddAll(memberList);
+		        ppdecls.AddAll(memberList);
 		    }
 		    
 		    Galaxy_Editor_2.Compiler.Generated.node.TRBrace rBrace = (Galaxy_Editor_2.Compiler.Generated.node.TRBrace) pendnamespace[0];
 		    
-		    Galaxy_Editor_2.Compiler.Generated.node.ATempNamespaceDecl namespaceDecl = new Galaxy_Editor_2.Compiler.Generated.node.ATempNamespaceDecl(namespaceToken, ppfunction, ppmethodorproperty, rBrace);
+		    Galaxy_Editor_2.Compiler.Generated.node.ATempNamespaceDecl namespaceDecl = new Galaxy_Editor_2.Compiler.Generated.node.ATempNamespaceDecl(namespaceToken, ppname, ppdecls, rBrace);
 		    parserStack_.Add(namespaceDecl);
 		    return parserStack_;
 		}
 		private System.Collections.ArrayList New56()
 		{
+		    // Builds a property declaration with neither a getter nor a setter. Five symbols are
+		    // popped: the semicolon, the body, the name, the type and the visibility modifier.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    System.Collections.ArrayList psemi = Pop();
 		    // The body and semicolon entries are popped only to clear them from the stack. Nothing
@@ -433,6 +415,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		}
 		private System.Collections.ArrayList New57()
 		{
+		    // Static variant of New56. The static token is popped between the type and the
+		    // visibility modifier, and both accessors remain null.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    System.Collections.ArrayList psemi = Pop();
 		    System.Collections.ArrayList pbody = Pop();
@@ -460,6 +444,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		}
 		private System.Collections.ArrayList New58()
 		{
+		    // The popped shape matches New60 exactly. The only difference is that here the single
+		    // block goes into the getter slot and the setter is null.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    System.Collections.ArrayList prbrace = Pop();
 		    System.Collections.ArrayList pblock = Pop();
@@ -488,6 +474,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		}
 		private System.Collections.ArrayList New59()
 		{
+		    // Static variant of New58, with the single block used as the getter.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    // The braces around the block are popped only to clear the stack. Neither brace token
 		    // is kept in the node.
@@ -518,6 +505,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		}
 		private System.Collections.ArrayList New60()
 		{
+		    // The popped shape matches New58 exactly. The only difference is that here the single
+		    // block goes into the setter slot and the getter is null.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    System.Collections.ArrayList prbrace = Pop();
 		    System.Collections.ArrayList pblock = Pop();
@@ -546,6 +535,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		}
 		private System.Collections.ArrayList New61()
 		{
+		    // Static variant of New60, with the single block used as the setter.
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    System.Collections.ArrayList prbrace = Pop();
 		    System.Collections.ArrayList pblock = Pop();
@@ -576,6 +566,9 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		{
 		    System.Collections.ArrayList parserStack_ = new System.Collections.ArrayList();
 		    System.Collections.ArrayList prbrace = Pop();
+		    // The setter block is popped before the getter block because it comes later in the
+		    // rule. Swapping these two pops would silently swap the accessors, since both hold the
+		    // same node type and no cast would fail.
 		    System.Collections.ArrayList psetblock = Pop();
 		    System.Collections.ArrayList pgetblock = Pop();
 		    System.Collections.ArrayList plbrace = Pop();
