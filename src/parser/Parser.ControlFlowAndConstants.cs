@@ -299,6 +299,7 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		ArrayList New323()
 		{
 			ArrayList nodeList = new ArrayList();
+			// The child is already a PBool built by New330 or New331.
 			ArrayList nodeList1 = Pop();
 			PBool node1 = (PBool) nodeList1[0];
 			ABooleanConstExp node = new ABooleanConstExp(node1);
@@ -339,7 +340,6 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
 		ArrayList New327()
 		{
 			ArrayList nodeList = new ArrayList();
-			// The child is already a PBool built by New330 or New331.
 			ArrayList nodeList1 = Pop();
 			TIntegerLiteral node1 = (TIntegerLiteral) nodeList1[0];
 			AIntConstExp node = new AIntConstExp(node1);

@@ -170,6 +170,8 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         TMinus node2 = (TMinus) node4[0];
         ANegateUnop node1 = new ANegateUnop(node2);
         PExp node3 = (PExp) node5[0];
+        // Unary minus builds the same AUnopExp shape as complement in New454, with ANegateUnop as
+        // the operator.
         AUnopExp node = new AUnopExp(node1, node3);
         nodeList.Add(node);
         
@@ -493,8 +495,6 @@ namespace Galaxy_Editor_2.Compiler.Generated.parser
         PExp node2 = (PExp) node4[0];
         TDiv node3 = (TDiv) node5[0];
         ADivideBinop node1 = new ADivideBinop(node3);
-        // Unary minus builds the same AUnopExp shape as complement in New454, with ANegateUnop as
-        // the operator.
         PExp node4_ = (PExp) node6[0];
         ABinopExp node = new ABinopExp(node2, node1, node4_);
         nodeList.Add(node);
