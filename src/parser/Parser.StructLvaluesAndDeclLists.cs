@@ -1,4 +1,4 @@
-#pragma warning disable -162
+#pragma warning disable 162
 #pragma warning disable 1591   //disable warnings on lack of comments
 
 using Galaxy_Editor_2.Compiler.Generated.node;
